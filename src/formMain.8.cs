@@ -1,0 +1,9 @@
+// PLACEHOLDER so that the tree builds; replaced by the real SetMenu methods.
+namespace PCL6125_EB
+{
+	public partial class formMain
+	{
+		public void SetMenu_Form2() { }
+		public void SetMenu_Form5() { }
+	}
+}
