@@ -267,7 +267,7 @@ namespace PCL6125_EB
             }
             else if ((AxisSel & 0x02) == 0x02)
             {
-                WorkSelR = (char)(WorkSelR | 0x01);
+                WorkSelR = (char)(WorkSelR | 0x02);
             }
             else if ((AxisSel & 0x04) == 0x04)
             {

@@ -268,9 +268,8 @@ namespace PCL6125_EB
 			{
 				if (ErrorF > 0)
 				{
-					// Error texts start at FormMenu slot ErrorF + 11 for X but ErrorF + 12 for Y,
-					// so the same ErrorF maps to different slots. ErrorF of 0 or below changes
-					// nothing.
+					// Error texts start at FormMenu slot ErrorF + 11, for X and Y alike. ErrorF of
+					// 0 or below changes nothing.
 					this.hSpCntX.l_ErrorC.Text = this.FormMenu[this.SelL, 13, ErrorF + 11];
 				}
 			}
@@ -355,7 +354,7 @@ namespace PCL6125_EB
 			{
 				if (ErrorF > 0)
 				{
-					this.hSpCntY.l_ErrorC.Text = this.FormMenu[this.SelL, 13, ErrorF + 12];
+					this.hSpCntY.l_ErrorC.Text = this.FormMenu[this.SelL, 13, ErrorF + 11];
 				}
 			}
 		}
@@ -423,7 +422,7 @@ namespace PCL6125_EB
 		public void Set_data_tx(uint DataVal, int idx)
 		{
 			// These registers are shown through Int2StrS. Registers 14 and 15 use Int2StrS only
-			// when bit 13 (8192) of register 16 or 17 on the same axis is set.
+			// when bit 13 (8192) of register 16 or 17 on the same axis is clear, as DispReg does.
 			if (idx == 2 || idx == 3 || idx == 27 || idx == 29 || idx == 31 || idx == 32 || idx == 33 || idx == 34 || idx == 36 || idx == 38 || idx == 40 || idx == 42)
 			{
 				this.data_tx.Text = this.Int2StrS(DataVal, this.Keta_XY[idx], this.Base_X[idx], 0);
@@ -432,7 +431,7 @@ namespace PCL6125_EB
 			{
 				if (idx == 14)
 				{
-					if ((this.RegV_X[16] & 8192u) != 0u)
+					if ((this.RegV_X[16] & 8192u) == 0u)
 					{
 						this.data_tx.Text = this.Int2StrS(DataVal, this.Keta_XY[idx], this.Base_X[idx], 0);
 					}
@@ -445,7 +444,7 @@ namespace PCL6125_EB
 				{
 					if (idx == 15)
 					{
-						if ((this.RegV_X[17] & 8192u) != 0u)
+						if ((this.RegV_X[17] & 8192u) == 0u)
 						{
 							this.data_tx.Text = this.Int2StrS(DataVal, this.Keta_XY[idx], this.Base_X[idx], 0);
 						}
@@ -483,7 +482,7 @@ namespace PCL6125_EB
 			{
 				if (idx == 14)
 				{
-					if ((this.RegV_Y[16] & 8192u) != 0u)
+					if ((this.RegV_Y[16] & 8192u) == 0u)
 					{
 						this.data_ty.Text = this.Int2StrS(DataVal, this.Keta_XY[idx], this.Base_Y[idx], 0);
 					}
@@ -496,7 +495,7 @@ namespace PCL6125_EB
 				{
 					if (idx == 15)
 					{
-						if ((this.RegV_Y[17] & 8192u) != 0u)
+						if ((this.RegV_Y[17] & 8192u) == 0u)
 						{
 							this.data_ty.Text = this.Int2StrS(DataVal, this.Keta_XY[idx], this.Base_Y[idx], 0);
 						}

@@ -152,21 +152,23 @@ namespace PCL6125_EB
 			MM02_11.Checked = (SelL == 0);
 			MM02_12.Checked = (SelL == 1);
 
+			// Windows 2-6, 14 and 17 clear their handle when closed; the others stay disposed.
+			Func<Form, bool> open = w => w != null && !w.IsDisposed;
 			SetMenu_Form2();
 			SetMenu_Form3();
 			SetMenu_Form4();
 			SetMenu_Form5();
 			SetMenu_Form6();
-			if (hRmd != null) SetMenu_Form7(hRmd.RegNum, 0, 0);
-			SetMenu_Form8(0, 0);
-			SetMenu_Form9(0, 0);
-			SetMenu_Form10(0, 0);
-			SetMenu_Form11(0, 0);
-			SetMenu_Form12(0, 0);
-			SetMenu_Form13(13, 0, 0);
+			if (open(hRmd)) SetMenu_Form7(hRmd.RegNum, 0, 0);
+			if (open(hRenv1)) SetMenu_Form8(0, 0);
+			if (open(hRenv2)) SetMenu_Form9(0, 0);
+			if (open(hRenv3)) SetMenu_Form10(0, 0);
+			if (open(hRenv4)) SetMenu_Form11(0, 0);
+			if (open(hRirq)) SetMenu_Form12(0, 0);
+			if (open(hRmg)) SetMenu_Form13(13, 0, 0);
 			SetMenu_Form14();
-			SetMenu_Form15();
-			SetMenu_Form16();
+			if (open(hLinerI)) SetMenu_Form15();
+			if (open(hVer)) SetMenu_Form16();
 			SetMenu_Form17();
 		}
 	}
