@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using PCL6125_EB;
@@ -26,12 +27,13 @@ static class Harness
         return f;
     }
 
-    /// <summary>Closes the main window as the user does (FormClosed writes the settings file).</summary>
-    public static void Stop(formMain f)
+    /// <summary>Closes every window as the user does (FormClosed writes the settings file, which
+    /// is then removed unless the test looks at a restart).</summary>
+    public static void Stop(formMain f, bool keepSettings = false)
     {
-        foreach (Form o in Application.OpenForms) { if (o != f) { o.Close(); break; } }
-        f.Close();
+        for (int i = Application.OpenForms.Count - 1; i >= 0; i--) Application.OpenForms[i].Close();
         Application.DoEvents();
+        if (!keepSettings) File.Delete(Get<string>(f, "iniFileName"));
     }
 
     /// <summary>One tick of the main window's timer: sends what is queued and reads the board.</summary>

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 using PCL6125_EB;
 using Xunit;
 
@@ -9,8 +11,97 @@ public class MainWindowTests
     {
         formMain f = Harness.Start();
         // Load sends RENV2 = 80000055h to both axes; the first tick reads it back into both columns.
-        Assert.Equal(0x80000055u, f.RegV_X[26]);
-        Assert.Equal(0x80000055u, f.RegV_Y[26]);
+        Assert.Equal("80000055 h", Harness.Get<Label[]>(f, "Reg_X")[26].Text);
+        Assert.Equal("80000055 h", Harness.Get<Label[]>(f, "Reg_Y")[26].Text);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void RegisterWrittenFromTheDataBoxIsReadBack()
+    {
+        formMain f = Harness.Start();
+        Harness.Select(f, 5);                       // PRFL of X
+        Assert.Equal("81", f.com_t.Text);
+        f.data_tx.Text = "1F4";
+        Harness.Click(f, "MM30_00");
+        Harness.Tick(f);
+        Assert.Equal("01F4 h", Harness.Get<Label[]>(f, "Reg_X")[5].Text);
+        Assert.Equal(0u, f.RegV_Y[5]);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void CounterClearClearsTheSelectedAxisOnly()
+    {
+        formMain f = Harness.Start();
+        Harness.Write(f, "03", "A3", "64", "65");   // RCUN1 of X and Y
+        Assert.Equal(0x64u, f.RegV_X[32]);
+        Harness.Write(f, "01", "20");
+        Assert.Equal(0u, f.RegV_X[32]);
+        Assert.Equal(0x65u, f.RegV_Y[32]);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void WriteWithNoAxisShowsTheAxisSelectError()
+    {
+        formMain f = Harness.Start();
+        f.com_t.Text = "81";
+        string shown = Harness.Dialog(() => Harness.Click(f, "MM30_00"));
+        Assert.Contains("軸選択エラー", shown);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void BaseAndLanguageSurviveARestart()
+    {
+        formMain f = Harness.Start();
+        Label rfl = Harness.Get<Label[]>(f, "Reg_Y")[5];
+        Harness.Write(f, "02", "81", null, "1F4");
+        Harness.Call(f, "reg_MouseClick", rfl, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+        Assert.Equal("500", rfl.Text);
+        Harness.Click(f, "MM02_12");               // English
+        Harness.Stop(f, keepSettings: true);
+
+        f = Harness.Start();
+        Assert.Equal(1, f.SelL);
+        Assert.Equal("Write", Harness.Get<Button>(f, "MM30_00").Text);
+        Assert.Equal(1, f.Base_Y[5]);
+        Assert.Equal(0, f.Base_X[5]);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void SavedRegistersAreSentBackByLoad()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "pcl6125_eb_test.pcl");
+        File.Delete(path);
+        formMain f = Harness.Start();
+        Harness.Write(f, "03", "81", "1F4", "64");
+        Harness.ChooseFile(Harness.Get<FileDialog>(f, "sd1"), path, () => Harness.Click(f, "MM00_02"));
+        string text = File.ReadAllText(path);
+        Assert.Contains("X PRFL=500\r\n", text);
+        Assert.Contains("Y PRFL=100\r\n", text);
+
+        File.WriteAllText(path, text.Replace("X PRFL=500", "X PRFL=600").Replace("Y RFH=0", "Y RFH=7"));
+        Harness.ChooseFile(Harness.Get<FileDialog>(f, "od1"), path, () => Harness.Click(f, "MM00_01"));
+        Harness.Tick(f);
+        Assert.Equal(600u, f.RegV_X[5]);
+        Assert.Equal(7u, f.RegV_Y[6]);
+        Harness.Stop(f);
+        File.Delete(path);
+    }
+
+    [Fact]
+    public void ToolResetZeroesBothColumns()
+    {
+        formMain f = Harness.Start();
+        Harness.Write(f, "03", "81", "1F4", "64");
+        Harness.Click(f, "MM01_16");
+        Harness.Tick(f);
+        Assert.Equal(0u, f.RegV_X[5]);
+        Assert.Equal(0u, f.RegV_Y[26]);
+        Assert.Equal("0000 h", Harness.Get<Label[]>(f, "Reg_X")[5].Text);
         Harness.Stop(f);
     }
 }
