@@ -18,7 +18,7 @@ namespace PCL6125_EB
         /// it to SendUsb, which sends the batch and resets the index to 0. The buffer is never
         /// cleared, only overwritten.
         /// </summary>
-        private byte[] PileUpBuffer = new byte[1024];
+        private byte[] PileUpBuffer = new byte[2048];
 
         /// <summary>
         /// Overlays Word on its four bytes. On the little-endian hosts .NET Framework runs on,

@@ -13,7 +13,7 @@ namespace PCL6125_EB
 		/// </summary>
 		private void formMain_Load(object sender, EventArgs e)
 		{
-			string dir = Path.GetDirectoryName(typeof(formMain).Assembly.Location);
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			int i;
 
 			// The value labels carry their register index in Tag (Y adds 100); rgpd_l serves both.
