@@ -1,10 +1,375 @@
-// PLACEHOLDER so that the tree builds; replaced by the real SetMenu methods.
+using System.Windows.Forms;
+
 namespace PCL6125_EB
 {
-	public partial class formMain
+	public partial class formMain : System.Windows.Forms.Form
 	{
-		public void SetMenu_Form8(int type, uint regD) { }
-		public void SetMenu_Form9(int type, uint regD) { }
-		public void SetMenu_Form10(int type, uint regD) { }
+		/// <summary>
+		/// RENV1 (Form8): the texts of section 7 in GetRegVal's bit order, and every field set from
+		/// the same bits that GetRegVal builds. type 0 shows the register of the checked axis and
+		/// keeps both axes in regX/regY; any other type shows regD only.
+		/// </summary>
+		public void SetMenu_Form8(int type, uint regD)
+		{
+			int e;
+			int f = 0;
+			if (this.hRenv1 != null)
+			{
+				uint p;
+				if (type == 0)
+				{
+					if (this.hRenv1.rb_x.Checked)
+					{
+						p = this.RegV_X[24];
+					}
+					else
+					{
+						p = this.RegV_Y[24];
+					}
+					this.hRenv1.regX = this.RegV_X[24];
+					this.hRenv1.regY = this.RegV_Y[24];
+				}
+				else
+				{
+					p = regD;
+				}
+				this.hRenv1.l_renv1.Text = this.Int2Str(p, this.Keta_XY[24], 0, 1);
+				// PMD2-0: the list shows imageList1's pictures, one empty item per image (as Form8_Load
+				// adds them, and its loop starts at Items.Count). The first call comes before Show,
+				// when the list is still empty, so the items are added here for the index to apply.
+				this.hRenv1.t_pmd.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				for (e = this.hRenv1.cb_pmd.Items.Count; e < this.hRenv1.imageList1.Images.Count; e++)
+				{
+					this.hRenv1.cb_pmd.Items.Add("");
+				}
+				this.hRenv1.cb_pmd.SelectedIndex = (int)(p & 7u);
+				this.hRenv1.t_elm.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_elm.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv1.cb_elm.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_elm.SelectedIndex = (int)(p >> 3 & 1u);
+				this.hRenv1.t_sdm.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_sdm.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv1.cb_sdm.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_sdm.SelectedIndex = (int)(p >> 4 & 1u);
+				this.hRenv1.ck_sdlt.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_sdlt, p, 1u << 5);
+				this.hRenv1.ck_sdl.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_sdl, p, 1u << 6);
+				this.hRenv1.ck_orgl.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_orgl, p, 1u << 7);
+				this.hRenv1.t_almm.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_almm.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv1.cb_almm.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_almm.SelectedIndex = (int)(p >> 8 & 1u);
+				this.hRenv1.ck_alml.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_alml, p, 1u << 9);
+				this.hRenv1.ck_eroe.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_eroe, p, 1u << 10);
+				this.hRenv1.ck_eror.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_eror, p, 1u << 11);
+				this.hRenv1.t_epw.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_epw.Items.Clear();
+				for (e = 0; e < 8; e++, f++)
+				{
+					this.hRenv1.cb_epw.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_epw.SelectedIndex = (int)(p >> 12 & 7u);
+				this.hRenv1.ck_ercl.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_ercl, p, 1u << 15);
+				this.hRenv1.t_etw.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_etw.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv1.cb_etw.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_etw.SelectedIndex = (int)(p >> 16 & 3u);
+				this.hRenv1.ck_stam.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.SetCheckBox(this.hRenv1.ck_stam, p, 1u << 18);
+				this.hRenv1.t_stpm.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_stpm.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv1.cb_stpm.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_stpm.SelectedIndex = (int)(p >> 19 & 1u);
+				this.hRenv1.t_fmt.Text = this.FormMenu[this.SelL, 7, f];
+				f++;
+				this.hRenv1.cb_fmt.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv1.cb_fmt.Items.Add(this.FormMenu[this.SelL, 7, f]);
+				}
+				this.hRenv1.cb_fmt.SelectedIndex = (int)(p >> 20 & 3u);
+				// Bits 22-31: one check box each, in bit order.
+				CheckBox[] ck = { this.hRenv1.ck_inpl, this.hRenv1.ck_ltcl, this.hRenv1.ck_pcsl, this.hRenv1.ck_drl,
+					this.hRenv1.ck_fltr, this.hRenv1.ck_drf, this.hRenv1.ck_dtmf, this.hRenv1.ck_intm,
+					this.hRenv1.ck_pcsm, this.hRenv1.ck_pmsk };
+				for (e = 0; e < ck.Length; e++, f++)
+				{
+					ck[e].Text = this.FormMenu[this.SelL, 7, f];
+					this.SetCheckBox(ck[e], p, 1u << (22 + e));
+				}
+				this.hRenv1.l_target.Text = this.FormMenu[this.SelL, 6, 46];
+				this.hRenv1.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
+				this.hRenv1.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
+				this.hRenv1.Text = this.GetContents(this.FormMenu[this.SelL, 0, 11]);
+			}
+		}
+
+		/// <summary>
+		/// RENV2 (Form9): section 8 in GetRegVal's bit order; the EZ count (bits 24-27) goes to
+		/// tt_ezd as GetRegVal parses it back.
+		/// </summary>
+		public void SetMenu_Form9(int type, uint regD)
+		{
+			int e;
+			int f = 0;
+			if (this.hRenv2 != null)
+			{
+				uint p;
+				if (type == 0)
+				{
+					if (this.hRenv2.rb_x.Checked)
+					{
+						p = this.RegV_X[26];
+					}
+					else
+					{
+						p = this.RegV_Y[26];
+					}
+					this.hRenv2.regX = this.RegV_X[26];
+					this.hRenv2.regY = this.RegV_Y[26];
+				}
+				else
+				{
+					p = regD;
+				}
+				this.hRenv2.l_renv2.Text = this.Int2Str(p, this.Keta_XY[26], 0, 1);
+				// P0M-P4M: 2 bits and 4 items each from bit 0; P5M-P7M: 1 bit and 2 items each from bit 10.
+				Label[] tl = { this.hRenv2.t_p0m, this.hRenv2.t_p1m, this.hRenv2.t_p2m, this.hRenv2.t_p3m,
+					this.hRenv2.t_p4m, this.hRenv2.t_p5m, this.hRenv2.t_p6m, this.hRenv2.t_p7m };
+				ComboBox[] cl = { this.hRenv2.cb_p0m, this.hRenv2.cb_p1m, this.hRenv2.cb_p2m, this.hRenv2.cb_p3m,
+					this.hRenv2.cb_p4m, this.hRenv2.cb_p5m, this.hRenv2.cb_p6m, this.hRenv2.cb_p7m };
+				for (int n = 0; n < 8; n++)
+				{
+					int bits = (n < 5) ? 2 : 1;
+					int sft = (n < 5) ? n * 2 : n + 5;
+					tl[n].Text = this.FormMenu[this.SelL, 8, f];
+					f++;
+					cl[n].Items.Clear();
+					for (e = 0; e < (1 << bits); e++, f++)
+					{
+						cl[n].Items.Add(this.FormMenu[this.SelL, 8, f]);
+					}
+					cl[n].SelectedIndex = (int)(p >> sft & (uint)((1 << bits) - 1));
+				}
+				this.hRenv2.ck_cspo.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_cspo, p, 1u << 13);
+				this.hRenv2.ck_eoff.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_eoff, p, 1u << 14);
+				this.hRenv2.ck_poff.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_poff, p, 1u << 15);
+				this.hRenv2.t_eim.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.hRenv2.cb_eim.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv2.cb_eim.Items.Add(this.FormMenu[this.SelL, 8, f]);
+				}
+				this.hRenv2.cb_eim.SelectedIndex = (int)(p >> 16 & 3u);
+				this.hRenv2.ck_einf.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_einf, p, 1u << 18);
+				this.hRenv2.ck_edir.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_edir, p, 1u << 19);
+				this.hRenv2.t_pim.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.hRenv2.cb_pim.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv2.cb_pim.Items.Add(this.FormMenu[this.SelL, 8, f]);
+				}
+				this.hRenv2.cb_pim.SelectedIndex = (int)(p >> 20 & 3u);
+				this.hRenv2.ck_pinf.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_pinf, p, 1u << 22);
+				this.hRenv2.ck_pdir.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_pdir, p, 1u << 23);
+				this.hRenv2.t_ezd.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.hRenv2.t_time.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.hRenv2.tt_ezd.Text = (p >> 24 & 15u).ToString();
+				this.hRenv2.ck_ezl.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_ezl, p, 1u << 28);
+				this.hRenv2.t_orm.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.hRenv2.cb_orm.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv2.cb_orm.Items.Add(this.FormMenu[this.SelL, 8, f]);
+				}
+				this.hRenv2.cb_orm.SelectedIndex = (int)(p >> 29 & 1u);
+				this.hRenv2.ck_iend.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_iend, p, 1u << 30);
+				this.hRenv2.ck_mrst.Text = this.FormMenu[this.SelL, 8, f];
+				f++;
+				this.SetCheckBox(this.hRenv2.ck_mrst, p, 1u << 31);
+				this.hRenv2.l_target.Text = this.FormMenu[this.SelL, 6, 46];
+				this.hRenv2.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
+				this.hRenv2.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
+				this.hRenv2.Text = this.GetContents(this.FormMenu[this.SelL, 0, 12]);
+			}
+		}
+
+		/// <summary>
+		/// RENV3 (Form10): section 9 in GetRegVal's bit order. SYO3-0 is shown through the inverse
+		/// of GetRegVal's table (1, 2, 8-11 give items 0-5); any other code gives item 6, "not
+		/// output", which GetRegVal writes back as 0.
+		/// </summary>
+		public void SetMenu_Form10(int type, uint regD)
+		{
+			int e;
+			int f = 0;
+			if (this.hRenv3 != null)
+			{
+				uint p;
+				if (type == 0)
+				{
+					if (this.hRenv3.rb_x.Checked)
+					{
+						p = this.RegV_X[28];
+					}
+					else
+					{
+						p = this.RegV_Y[28];
+					}
+					this.hRenv3.regX = this.RegV_X[28];
+					this.hRenv3.regY = this.RegV_Y[28];
+				}
+				else
+				{
+					p = regD;
+				}
+				this.hRenv3.l_renv3.Text = this.Int2Str(p, this.Keta_XY[28], 0, 1);
+				this.hRenv3.t_cis1.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_cis1.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv3.cb_cis1.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_cis1.SelectedIndex = (int)(p & 1u);
+				this.hRenv3.t_cis2.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_cis2.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv3.cb_cis2.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_cis2.SelectedIndex = (int)(p >> 1 & 1u);
+				// Bits 2-11: one check box each, in bit order.
+				CheckBox[] ck = { this.hRenv3.ck_cu1h, this.hRenv3.ck_cu2h, this.hRenv3.ck_cu1l, this.hRenv3.ck_lof1,
+					this.hRenv3.ck_cu1r, this.hRenv3.ck_c1rm, this.hRenv3.ck_cu2l, this.hRenv3.ck_lof2,
+					this.hRenv3.ck_cu2r, this.hRenv3.ck_c2rm };
+				for (e = 0; e < ck.Length; e++, f++)
+				{
+					ck[e].Text = this.FormMenu[this.SelL, 9, f];
+					this.SetCheckBox(ck[e], p, 1u << (2 + e));
+				}
+				this.hRenv3.t_c1s.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_c1s.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv3.cb_c1s.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_c1s.SelectedIndex = (int)(p >> 12 & 3u);
+				this.hRenv3.t_c2s.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_c2s.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv3.cb_c2s.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_c2s.SelectedIndex = (int)(p >> 14 & 3u);
+				this.hRenv3.t_syo.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_syo.Items.Clear();
+				for (e = 0; e < 7; e++, f++)
+				{
+					this.hRenv3.cb_syo.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				switch (p >> 16 & 15u)
+				{
+					case 1: this.hRenv3.cb_syo.SelectedIndex = 0; break;
+					case 2: this.hRenv3.cb_syo.SelectedIndex = 1; break;
+					case 8: this.hRenv3.cb_syo.SelectedIndex = 2; break;
+					case 9: this.hRenv3.cb_syo.SelectedIndex = 3; break;
+					case 10: this.hRenv3.cb_syo.SelectedIndex = 4; break;
+					case 11: this.hRenv3.cb_syo.SelectedIndex = 5; break;
+					default: this.hRenv3.cb_syo.SelectedIndex = 6; break;
+				}
+				this.hRenv3.t_syi.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_syi.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv3.cb_syi.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_syi.SelectedIndex = (int)(p >> 20 & 3u);
+				this.hRenv3.t_slm.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_slm.Items.Clear();
+				for (e = 0; e < 4; e++, f++)
+				{
+					this.hRenv3.cb_slm.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_slm.SelectedIndex = (int)(p >> 22 & 3u);
+				this.hRenv3.t_slcu.Text = this.FormMenu[this.SelL, 9, f];
+				f++;
+				this.hRenv3.cb_slcu.Items.Clear();
+				for (e = 0; e < 2; e++, f++)
+				{
+					this.hRenv3.cb_slcu.Items.Add(this.FormMenu[this.SelL, 9, f]);
+				}
+				this.hRenv3.cb_slcu.SelectedIndex = (int)(p >> 24 & 1u);
+				this.hRenv3.l_target.Text = this.FormMenu[this.SelL, 6, 46];
+				this.hRenv3.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
+				this.hRenv3.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
+				this.hRenv3.Text = this.GetContents(this.FormMenu[this.SelL, 0, 13]);
+			}
+		}
 	}
 }

@@ -16,6 +16,12 @@ static class Harness
 {
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+    static Harness()
+    {
+        // Mono's file dialog opens on the desktop folder and stops with a message box where it is missing.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+    }
+
     /// <summary>Shows a new main window (Load builds the tables and opens the board) and ticks it once.</summary>
     public static formMain Start()
     {
@@ -71,6 +77,7 @@ static class Harness
     public static void Select(formMain f, int idx)
     {
         Label l = (idx < 100 ? Get<Label[]>(f, "Reg_X")[idx] : Get<Label[]>(f, "Reg_Y")[idx - 100]);
+        Call(f, "reg_MouseClick", l, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
         Call(f, "reg_dClick", l, EventArgs.Empty);
     }
 
@@ -116,7 +123,8 @@ static class Harness
             if (form == null || !form.Visible) return;
             t.Stop();
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+            var open = (Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog);
+            form.BeginInvoke(new Action(open.PerformClick));
         };
         t.Start();
         try { action(); Application.DoEvents(); }

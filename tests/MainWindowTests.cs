@@ -74,8 +74,9 @@ public class MainWindowTests
     [Fact]
     public void SavedRegistersAreSentBackByLoad()
     {
-        string path = Path.Combine(Path.GetTempPath(), "pcl6125_eb_test.pcl");
-        File.Delete(path);
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        string path = Path.Combine(dir, "registers.pcl");
         formMain f = Harness.Start();
         Harness.Write(f, "03", "81", "1F4", "64");
         Harness.ChooseFile(Harness.Get<FileDialog>(f, "sd1"), path, () => Harness.Click(f, "MM00_02"));
@@ -89,7 +90,7 @@ public class MainWindowTests
         Assert.Equal(600u, f.RegV_X[5]);
         Assert.Equal(7u, f.RegV_Y[6]);
         Harness.Stop(f);
-        File.Delete(path);
+        Directory.Delete(dir, true);
     }
 
     [Fact]

@@ -1,0 +1,120 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using PCL6125_EB;
+using Xunit;
+
+public class WindowsTests
+{
+    // RSTS and RSPD have no write code: what they hold is what the board shows, so the test sets it on the stand-in.
+    static void Board(int axis, int readCode, uint value)
+    {
+        object ftdi = typeof(formMain).Assembly.GetType("PCL6125_EB.clsFTDI").GetField("ftHandle").GetValue(null);
+        Harness.Get<uint[,]>(ftdi, "regs")[axis, readCode - 0xC0] = value;
+    }
+
+    // Lamps are one solid colour each: image n of the main window's imageList1.
+    static bool Lamp(formMain f, PictureBox p, int n)
+    {
+        Image lamp = Harness.Get<ImageList>(f, "imageList1").Images[n];
+        return ((Bitmap)p.Image).GetPixel(8, 8) == ((Bitmap)lamp).GetPixel(8, 8);
+    }
+
+    [Fact]
+    public void StatusWindowsFollowTheirRegistersAfterATick()
+    {
+        formMain f = Harness.Start();
+        Harness.Click(f, "MM01_03");                // RSTS
+        Harness.Click(f, "MM01_04");                // REST
+        Harness.Click(f, "MM01_06");                // RSPD
+        Board(0, 0xF1, 0x25);                       // RSTS X: CND 5, SSTA
+        Board(1, 0xF5, 0x31234);                    // RSPD Y: EZ count 3, speed 1234h
+        Harness.Write(f, "02", "B2", null, "4");     // REST Y: ESAL
+        Assert.Equal("00000025 h", f.hRsts.l_rsts.Text);
+        Assert.Equal("5", f.hRsts.l_cnd.Text);
+        Assert.True(Lamp(f, f.hRsts.p_ssta, 1) && Lamp(f, f.hRsts.p_scd, 0));
+        Assert.Equal("00000004 h", f.hRest.l_rest_y.Text);
+        Assert.True(Lamp(f, f.hRest.p_esal_y, 2) && Lamp(f, f.hRest.p_esal, 0));
+        Assert.Equal("1234 h", f.hRspd.l_as_y.Text);
+        Assert.Equal("3 h", f.hRspd.l_ezc_y.Text);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void Renv4ShowsTheRegisterAndWritesWhatItsFieldsShow()
+    {
+        formMain f = Harness.Start();
+        Harness.Write(f, "03", "9F", "2C5", "D31A");
+        Harness.Click(f, "MM01_11");
+        Form11 d = Harness.Get<Form11>(f, "hRenv4");
+        Assert.Equal("000002C5 h", d.l_renv4.Text);
+        Assert.Equal(5, d.cb_l3t.SelectedIndex);
+        d.ck_l3tl.Checked = true;                   // bit 3
+        Harness.Click(d, "button1");
+        Harness.Tick(f);
+        Assert.Equal(0x2CDu, f.RegV_X[30]);
+        Assert.Equal(0xD31Au, f.RegV_Y[30]);
+
+        d.rb_y.Checked = true;
+        Assert.Equal("0000D31A h", d.l_renv4.Text);
+        d.cb_l4f.SelectedIndex = 0;                 // bits 14-15
+        Harness.Click(d, "button1");
+        Harness.Tick(f);
+        Assert.Equal(0x131Au, f.RegV_Y[30]);
+        Assert.Equal(0x2CDu, f.RegV_X[30]);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void PrmgShowsTheRegisterAndWritesWhatItsFieldsShow()
+    {
+        formMain f = Harness.Start();
+        Harness.Write(f, "03", "85", "20", "257");   // X 32, Y 599
+        Harness.Click(f, "MM01_13");
+        Form13 d = Harness.Get<Form13>(f, "hRmg");
+        Assert.Equal("00000020 h", d.l_rmg.Text);
+        Harness.Click(d, "button1");                // unchanged magnification writes the same register
+        Harness.Tick(f);
+        Assert.Equal(32u, f.RegV_X[13]);
+
+        d.rb_y.Checked = true;
+        Assert.Equal("00000257 h", d.l_rmg.Text);
+        d.t_rmg.Text = "4";                         // 1200 / 4 - 1
+        Harness.Click(d, "button1");
+        Harness.Tick(f);
+        Assert.Equal(299u, f.RegV_Y[13]);
+        Assert.Equal(32u, f.RegV_X[13]);
+        Harness.Stop(f);
+    }
+
+    [Theory]
+    [InlineData("MM01_14X", "hSpCntX", "X ")]
+    [InlineData("MM01_14Y", "hSpCntY", "Y ")]
+    public void SimpleControlSendsItsRegistersWithTheStartAndRefusesAnEmptyInput(string menu, string window, string axis)
+    {
+        formMain f = Harness.Start();
+        Harness.Click(f, menu);
+        Form d = Harness.Get<Form>(f, window);
+        Harness.Get<TextBox>(d, "t_TopSpeed").Text = "20000";
+        Harness.Get<TextBox>(d, "t_StartSpeed").Text = "500";
+        Harness.Get<TextBox>(d, "t_UpTime").Text = "100";
+        Harness.Get<TextBox>(d, "t_DownTime").Text = "100";
+        Harness.Get<TextBox>(d, "t_rmv").Text = "5000";
+        TextWriter stderr = Console.Error;
+        var sent = new StringWriter();
+        Console.SetError(sent);
+        try { Harness.Click(d, "bt_exec"); Harness.Tick(f); }
+        finally { Console.SetError(stderr); }
+        uint[] regs = axis == "X " ? f.RegV_X : f.RegV_Y;
+        Assert.Equal(new uint[] { 5000, 250, 10000, 599 }, new[] { regs[3], regs[5], regs[7], regs[13] });
+        Assert.Contains("FTD2XX stand-in: " + axis + " command 53", sent.ToString());
+
+        Harness.Get<TextBox>(d, "t_StartSpeed").Text = "";
+        Label error = Harness.Get<Label>(d, "l_ErrorC");
+        Assert.True(error.Visible);
+        Assert.Equal(Harness.Get<string[,,]>(f, "FormMenu")[f.SelL, 13, 12], error.Text);
+        Assert.False(Harness.Get<Button>(d, "bt_exec").Enabled);
+        Harness.Stop(f);
+    }
+}
