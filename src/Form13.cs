@@ -110,8 +110,9 @@ namespace PCL6125_EB
 			if (t_rmg.Text.Length > 0 && double.TryParse(t_rmg.Text, out val))
 			{
 				// Truncates toward zero, so the reached magnification can be above the typed one.
-				// Example: 7 gives 1200/7 - 1 = 170.43, stored as 170.
-				uint r = (uint)((1200 / val) - 1);
+				// Example: 7 gives 1200/7 - 1 = 170.43, stored as 170. Rounding to 6 places first
+				// keeps a shown magnification such as 36.3636363636364 (register 32) at 32.
+				uint r = (uint)Math.Round((1200 / val) - 1, 6);
 				SetRegV = r;
 				if (fm1.AxisSel == 0)
 				{
