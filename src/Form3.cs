@@ -1289,6 +1289,7 @@ namespace PCL6125_EB
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "Form3";
 			this.Text = "RSTS";
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form3_FormClosing);
 			this.panel2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.p_sl4f_y)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.p_sl4f)).EndInit();

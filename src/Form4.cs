@@ -771,6 +771,7 @@ namespace PCL6125_EB
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.Name = "Form4";
             this.Text = "REST";
+            this.FormClosing += new FormClosingEventHandler(this.Form4_FormClosing);
             this.panel2.ResumeLayout(false);
             ((ISupportInitialize)this.p_esms).EndInit();
             ((ISupportInitialize)this.p_esps).EndInit();

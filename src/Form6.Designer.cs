@@ -284,6 +284,7 @@ namespace PCL6125_EB
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Form6";
             this.Text = "RSPD";
+            this.FormClosing += new FormClosingEventHandler(this.Form6_FormClosing);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -38,6 +38,13 @@ public class WindowsTests
         Assert.True(Lamp(f, f.hRest.p_esal_y, 2) && Lamp(f, f.hRest.p_esal, 0));
         Assert.Equal("1234 h", f.hRspd.l_as_y.Text);
         Assert.Equal("3 h", f.hRspd.l_ezc_y.Text);
+        // Close hands the windows back: the main window stops updating them.
+        Harness.Click(f.hRsts, "button1");
+        Harness.Click(f.hRest, "button1");
+        Harness.Click(f.hRspd, "button1");
+        Assert.Null(f.hRsts);
+        Assert.Null(f.hRest);
+        Assert.Null(f.hRspd);
         Harness.Stop(f);
     }
 
