@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -90,6 +91,14 @@ static class Harness
         if (daty != null) f.data_ty.Text = daty;
         Click(f, "MM30_00");
         Tick(f);
+    }
+
+    /// <summary>A lamp shows state n when its one solid colour is that of the main window's
+    /// imageList1 image n (0 off, 1 on, 2 on in red).</summary>
+    public static bool Lamp(formMain f, PictureBox p, int n)
+    {
+        Bitmap want = (Bitmap)Get<ImageList>(f, "imageList1").Images[n];
+        return ((Bitmap)p.Image).GetPixel(1, 1) == want.GetPixel(1, 1);
     }
 
     /// <summary>Runs action and answers the message box it opens; returns "caption: text" or null.</summary>

@@ -5,13 +5,6 @@ using Xunit;
 
 public class StatusWindowsTests
 {
-    // The lamp art is one solid colour per state: a lamp shows state k when its colour is that of
-    // the main window's imageList1 image k (0 off, 1 on, 2 on in red).
-    static bool Lamp(formMain f, PictureBox p, int k)
-    {
-        Bitmap want = (Bitmap)Harness.Get<ImageList>(f, "imageList1").Images[k];
-        return ((Bitmap)p.Image).GetPixel(1, 1) == want.GetPixel(1, 1);
-    }
 
     [Fact]
     public void StatusShowsThePortWrittenFromTheMainWindow()
@@ -24,7 +17,7 @@ public class StatusWindowsTests
         Assert.Equal("5A", st.l_iop.Text);
         Assert.Equal("5A", st.l_iop_y.Text);
         Assert.Equal("005A h", st.l_sstsw_y.Text);
-        Assert.True(Lamp(f, st.p_sfu, 0) && Lamp(f, st.p_ssd_y, 0));
+        Assert.True(Harness.Lamp(f, st.p_sfu, 0) && Harness.Lamp(f, st.p_ssd_y, 0));
         Harness.Click(st, "button1");
         Assert.Null(f.hStatus);
         Harness.Stop(f);
@@ -38,8 +31,8 @@ public class StatusWindowsTests
         Form5 ri = f.hRist;
         Harness.Write(f, "02", "B3", null, "5");    // RIST of Y: ISEN and ISUS
         Assert.Equal("00000005 h", ri.l_rist_y.Text);
-        Assert.True(Lamp(f, ri.p_isen_y, 2) && Lamp(f, ri.p_isus_y, 2));
-        Assert.True(Lamp(f, ri.p_isnm_y, 0) && Lamp(f, ri.p_isen, 0) && Lamp(f, ri.p_isus, 0));
+        Assert.True(Harness.Lamp(f, ri.p_isen_y, 2) && Harness.Lamp(f, ri.p_isus_y, 2));
+        Assert.True(Harness.Lamp(f, ri.p_isnm_y, 0) && Harness.Lamp(f, ri.p_isen, 0) && Harness.Lamp(f, ri.p_isus, 0));
         Harness.Click(f, "MM02_12");                // English
         Assert.Equal("Normal stop", ri.t_isen.Text);
         Harness.Click(ri, "button1");

@@ -14,12 +14,6 @@ public class WindowsTests
         Harness.Get<uint[,]>(ftdi, "regs")[axis, readCode - 0xC0] = value;
     }
 
-    // Lamps are one solid colour each: image n of the main window's imageList1.
-    static bool Lamp(formMain f, PictureBox p, int n)
-    {
-        Image lamp = Harness.Get<ImageList>(f, "imageList1").Images[n];
-        return ((Bitmap)p.Image).GetPixel(8, 8) == ((Bitmap)lamp).GetPixel(8, 8);
-    }
 
     [Fact]
     public void StatusWindowsFollowTheirRegistersAfterATick()
@@ -33,9 +27,9 @@ public class WindowsTests
         Harness.Write(f, "02", "B2", null, "4");     // REST Y: ESAL
         Assert.Equal("00000025 h", f.hRsts.l_rsts.Text);
         Assert.Equal("5", f.hRsts.l_cnd.Text);
-        Assert.True(Lamp(f, f.hRsts.p_ssta, 1) && Lamp(f, f.hRsts.p_scd, 0));
+        Assert.True(Harness.Lamp(f, f.hRsts.p_ssta, 1) && Harness.Lamp(f, f.hRsts.p_scd, 0));
         Assert.Equal("00000004 h", f.hRest.l_rest_y.Text);
-        Assert.True(Lamp(f, f.hRest.p_esal_y, 2) && Lamp(f, f.hRest.p_esal, 0));
+        Assert.True(Harness.Lamp(f, f.hRest.p_esal_y, 2) && Harness.Lamp(f, f.hRest.p_esal, 0));
         Assert.Equal("1234 h", f.hRspd.l_as_y.Text);
         Assert.Equal("3 h", f.hRspd.l_ezc_y.Text);
         // Close hands the windows back: the main window stops updating them.
