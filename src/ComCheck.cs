@@ -61,8 +61,7 @@ namespace PCL6125_EB
             uint ReadR = 0;
             uint mask = 0;
 
-            SelectAxis(AxisSel);
-            fm1.GetRegOne(RCom, ref ReadR);
+            fm1.GetRegOne(RCom, SelectAxis(AxisSel), ref ReadR);
             // For 0xB2 and 0xB3 the test is overlap, not equality. It returns 1 only while some
             // bit of WriteD still reads set.
             if ((RCom == 0xB2) || (RCom == 0xB3))
@@ -121,7 +120,7 @@ namespace PCL6125_EB
             // and 0x31.
             WorkSelM = (char)((WorkSelR & 0xCF) | 0x10);
             WorkSelS = (char)((WorkSelR & 0xCF) | 0x30);
-            fm1.GetRegAxis(RCom, ref Rsts, ref Rssts, ref Rcmd, ref Rdrivec, ref Rstmd, ref Rpols, ref Rrcun1, ref Rrcun2, ref Rstpfac, ref Rltc1, ref Rltc2, ref Rltc3, ref Rltc4, ref Rsspfac, ref Rspd);
+            fm1.GetRegAxis(WorkSelR, ref Rsts, ref Rssts, ref Rcmd, ref Rdrivec, ref Rstmd, ref Rpols, ref Rrcun1, ref Rrcun2, ref Rstpfac, ref Rltc1, ref Rltc2, ref Rltc3, ref Rltc4, ref Rsspfac, ref Rspd);
             switch (RCom)
             {
                 case (char)0x05:
@@ -244,8 +243,7 @@ namespace PCL6125_EB
             int Result = 0;
             uint ReadR = 0x00;
 
-            SelectAxis(AxisSel);
-            fm1.GetPort(RCom, ref ReadR);
+            fm1.GetPort(SelectAxis(AxisSel), ref ReadR);
             if ((WriteD & 0xFF) != (ReadR & 0xff))
             {
                 Result = 1;

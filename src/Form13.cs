@@ -11,6 +11,7 @@ namespace PCL6125_EB
 		formMain fm1;                               //formMainへのハンドル
 		public uint regX;                           //X軸レジスタの保持用
 		public uint regY;                           //Y軸レジスタの保持用
+		public int RegNum;                          // 12 RMG, 13 PRMG (set by SetMenu_Form13)
 
 		public Form13(formMain f)
 		{
@@ -26,8 +27,8 @@ namespace PCL6125_EB
 			{
 				// Refreshes the other axis's stored value, so switching axes shows its current
 				// value.
-				regY = fm1.RegV_Y[13];  //Y軸の現在の値をRAMから取得する
-				fm1.SetMenu_Form13(13, 1, regX);    //databoxに対象軸の値をセットする
+				regY = fm1.RegV_Y[RegNum];  //Y軸の現在の値をRAMから取得する
+				fm1.SetMenu_Form13(RegNum, 1, regX);    //databoxに対象軸の値をセットする
 			}
 		}
 
@@ -36,8 +37,8 @@ namespace PCL6125_EB
 		{
 			if (rb_y.Checked)   //Y軸選択中の時
 			{
-				regX = fm1.RegV_X[13];  //X軸の現在の値をRAMから取得する
-				fm1.SetMenu_Form13(13, 1, regY);    //databoxに対象軸の値をセットする
+				regX = fm1.RegV_X[RegNum];  //X軸の現在の値をRAMから取得する
+				fm1.SetMenu_Form13(RegNum, 1, regY);    //databoxに対象軸の値をセットする
 			}
 		}
 
@@ -116,11 +117,11 @@ namespace PCL6125_EB
 				SetRegV = r;
 				if (fm1.AxisSel == 0)
 				{
-					l_SetRV.Text = fm1.Int2Str(r, fm1.Keta_XY[fm1.gidx], fm1.Base_X[fm1.gidx], 1);     //10進数に変換
+					l_SetRV.Text = fm1.Int2Str(r, fm1.Keta_XY[RegNum], fm1.Base_X[RegNum], 1);     //10進数に変換
 				}
 				else
 				{
-					l_SetRV.Text = fm1.Int2Str(r, fm1.Keta_XY[fm1.gidx], fm1.Base_Y[fm1.gidx], 1);    //10進数に変換
+					l_SetRV.Text = fm1.Int2Str(r, fm1.Keta_XY[RegNum], fm1.Base_Y[RegNum], 1);    //10進数に変換
 				}
 
 				// Shows the magnification actually reached from the truncated value. Example: 1200
@@ -147,7 +148,7 @@ namespace PCL6125_EB
 				fm1.cb_X.Checked = true;                    //CheckBox制御
 				fm1.cb_Y.Checked = false;                   //CheckBox制御
 				fm1.data_tx.Enabled = true;
-				fm1.Set_data_tx(SetRegV, fm1.gidx);      //data_txに設定値を転送
+				fm1.Set_data_tx(SetRegV, RegNum);      //data_txに設定値を転送
 			}
 			else
 			{
@@ -156,22 +157,22 @@ namespace PCL6125_EB
 				fm1.cb_X.Checked = false;                   //CheckBox制御
 				fm1.cb_Y.Checked = true;                    //CheckBox制御
 				fm1.data_ty.Enabled = true;
-				fm1.Set_data_ty(SetRegV, fm1.gidx);      //data_tyに設定値を転送
+				fm1.Set_data_ty(SetRegV, RegNum);      //data_tyに設定値を転送
 			}
 			fm1.sel_t.Text = string.Format("{0:X2}", fm1.JSel);
-			fm1.com_t.Text = string.Format("{0:X2}", 0x85);
+			fm1.com_t.Text = string.Format("{0:X2}", RegNum == 13 ? 0x85 : 0x95);   // PRMG 85, RMG 95
 			fm1.CommandExe();    //コマンド実行
 
 			//値の更新
 			if (rb_x.Checked)
 			{
 				regX = SetRegV;
-				fm1.SetMenu_Form13(13, 1, regX);    //databoxに対象軸の値をセットする
+				fm1.SetMenu_Form13(RegNum, 1, regX);    //databoxに対象軸の値をセットする
 			}
 			else
 			{
 				regY = SetRegV;
-				fm1.SetMenu_Form13(13, 1, regY);    //databoxに対象軸の値をセットする
+				fm1.SetMenu_Form13(RegNum, 1, regY);    //databoxに対象軸の値をセットする
 			}
 		}
 

@@ -168,6 +168,7 @@ namespace PCL6125_EB
 			this.dgv_point.RowTemplate.Height = 21;
 			this.dgv_point.Size = new System.Drawing.Size(220, 290);
 			this.dgv_point.TabIndex = 1;
+			this.dgv_point.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_point_DataError);
 			// 
 			// col_x
 			// 

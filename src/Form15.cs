@@ -80,8 +80,15 @@ namespace PCL6125_EB
 		{
 			if (dgv_point.CurrentRow != null)
 			{
+				dgv_point.CancelEdit();         // an unfinished entry goes with its row
 				dgv_point.Rows.Remove(dgv_point.CurrentRow);
 			}
+		}
+
+		//整数でない入力は取り消し、元の値に戻す
+		private void dgv_point_DataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			dgv_point.CancelEdit();
 		}
 
 		//表とログの初期化
@@ -125,7 +132,8 @@ namespace PCL6125_EB
 			timer1.Stop();
 			seg = -1;
 
-			fm1.JSel = (byte)((fm1.JSel & 0xFC) | 0x03);
+			// Bits 5:4 are cleared as well, so 49h goes to both axes as a command, never as a port write.
+			fm1.JSel = (byte)((fm1.JSel & 0xCC) | 0x03);
 			fm1.cb_X.Checked = true;
 			fm1.cb_Y.Checked = true;
 			fm1.sel_t.Text = string.Format("{0:X2}", fm1.JSel);

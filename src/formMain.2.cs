@@ -198,9 +198,9 @@ namespace PCL6125_EB
 		{
 			if (this.hRmg != null)
 			{
-				// gidx 13 labels the dialog PRMG, any other index RMG, while the value itself
-				// always comes from RegNum.
-				if (this.gidx == 13)
+				// The dialog keeps the register it was opened for: 13 labels it PRMG, 12 RMG.
+				this.hRmg.RegNum = RegNum;
+				if (RegNum == 13)
 				{
 					this.hRmg.Text = "PRMG";
 					this.hRmg.ll_rmg.Text = "PRMG =";

@@ -697,7 +697,7 @@ namespace PCL6125_EB
 			// Bits 0 to 13 and bits 16 to 19 of register 43 are shown as two separate fields.
 			// Example: 0x00031234 gives 0x1234 and 3.
 			temp2 = temp & 0x00003fff;
-			hRspd.l_as.Text = Int2Str(temp2,4,Base_X[reg_num],1);
+			hRspd.l_as.Text = Int2Str(temp2,4,Base_X[reg_num],0);
 			// Base 0 marks the field as hex; any other value shows it as decimal, and the suffix
 			// label follows the same rule.
 			if( Base_X[reg_num] == 0 )
@@ -706,7 +706,7 @@ namespace PCL6125_EB
 				hRspd.b_as.Text = "d";
 			temp >>= 16;
 			temp2 = temp & 0x0f;
-			hRspd.l_ezc.Text  = Int2Str(temp2,1,Base_X[reg_num],1);
+			hRspd.l_ezc.Text  = Int2Str(temp2,1,Base_X[reg_num],0);
 			if( Base_X[reg_num] == 0 )
 				hRspd.b_ezc.Text = "h";
 			else
@@ -719,14 +719,14 @@ namespace PCL6125_EB
 			temp = RegV_Y[reg_num];
 			hRspd.l_rspd_y.Text = temp.ToString("X8") + " h";
 			temp2 = temp & 0x00003fff;
-			hRspd.l_as_y.Text = Int2Str(temp2,4,Base_Y[reg_num],1);
+			hRspd.l_as_y.Text = Int2Str(temp2,4,Base_Y[reg_num],0);
 			if( Base_Y[reg_num] == 0 )
 				hRspd.b_as_y.Text = "h";
 			else
 				hRspd.b_as_y.Text = "d";
 			temp >>= 16;
 			temp2 = temp & 0x0f;
-			hRspd.l_ezc_y.Text  = Int2Str(temp2,1,Base_Y[reg_num],1);
+			hRspd.l_ezc_y.Text  = Int2Str(temp2,1,Base_Y[reg_num],0);
 			if( Base_Y[reg_num] == 0 )
 				hRspd.b_ezc_y.Text = "h";
 			else
@@ -934,18 +934,18 @@ namespace PCL6125_EB
 
 
 		//軸選択のところの色付け目的で、レジスタの設定値を取得
-		public void GetRegAxis( char RCom,
+		public void GetRegAxis( char WorkSelR,
 			ref uint mstsw, ref uint sstsw, ref uint rfl,  ref uint rfh, ref uint rmd, ref uint renv1, 
 			ref uint rcun1, ref uint rcun2, ref uint rpls, ref uint rltc1, ref uint rltc2, 
 			ref uint rltc3, ref uint rltc4, ref uint rsts, ref uint rspd)
 		{
 		    int flag;
 
-			// Bit 0 takes priority: a command with both axis bits set reads the X registers, and
-			// one with neither also falls back to X.
-			if( (RCom&0x01) == 1 ){
+			// The axis bits come from ComCheck.SelectAxis: bit 0 reads the X registers, bit 1 the Y
+			// registers, and neither falls back to X.
+			if( (WorkSelR&0x01) == 1 ){
 				flag = 0;
-			} else if( (RCom&0x02) == 2 ){
+			} else if( (WorkSelR&0x02) == 2 ){
 				flag = 1;
 			} else{
 				flag = 0;
@@ -990,7 +990,7 @@ namespace PCL6125_EB
 
 
 		//レジスタの情報取得
-		public void GetRegOne( char RCom, ref uint regD)
+		public void GetRegOne( char RCom, char WorkSelR, ref uint regD)
 		{
 			int i0=0;
 
@@ -1005,8 +1005,8 @@ namespace PCL6125_EB
 
 
 			if( i0 > 0 ){
-				// Unlike GetRegAxis, bit 1 wins here, so a command with both axis bits reads Y.
-				if( (RCom&0x02) == 2 ){
+				// RCom finds the register and the axis bits from ComCheck.SelectAxis pick the axis.
+				if( (WorkSelR&0x02) == 2 ){
 					regD = RegV_Y[i0];
 				} else {
 					regD = RegV_X[i0];
@@ -1021,10 +1021,10 @@ namespace PCL6125_EB
 
 
 		//リミット入力取得用==============================================================
-		public void GetPort(char RCom, ref uint PortD)
+		public void GetPort(char WorkSelR, ref uint PortD)
 		{
 
-			if ((RCom & 0x02) == 2)
+			if ((WorkSelR & 0x02) == 2)
 			{
 				PortD = RegV_Y[1] & 0x000000ff;
 			}

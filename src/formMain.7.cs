@@ -165,7 +165,7 @@ namespace PCL6125_EB
 			if (open(hRenv3)) SetMenu_Form10(0, 0);
 			if (open(hRenv4)) SetMenu_Form11(0, 0);
 			if (open(hRirq)) SetMenu_Form12(0, 0);
-			if (open(hRmg)) SetMenu_Form13(13, 0, 0);
+			if (open(hRmg)) SetMenu_Form13(hRmg.RegNum, 0, 0);
 			SetMenu_Form14();
 			if (open(hLinerI)) SetMenu_Form15();
 			if (open(hVer)) SetMenu_Form16();

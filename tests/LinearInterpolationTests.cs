@@ -118,6 +118,7 @@ public class LinearInterpolationTests
         t.Stop();
         Tick(w);
         Harness.Tick(f);
+        Harness.Write(f, "21", "80", "5A");         // a port write leaves SEL at 21
 
         TextWriter stderr = Console.Error;
         var board = new StringWriter();
@@ -166,6 +167,19 @@ public class LinearInterpolationTests
         Harness.Click(w, "bt_del");
         Assert.Equal(2, g.Rows.Count);
         Assert.Equal(3, g.Rows[0].Cells[0].Value);
+        // A cell that is not a whole number is refused: it keeps its number, and Delete still works.
+        g.CurrentCell = g.Rows[0].Cells[1];
+        g.BeginEdit(true);
+        g.EditingControl.Text = "abc";
+        g.CurrentCell = g.Rows[1].Cells[1];
+        Assert.Equal(4, g.Rows[0].Cells[1].Value);
+        g.CurrentCell = g.Rows[0].Cells[1];
+        g.BeginEdit(true);
+        g.EditingControl.Text = "abc";
+        Harness.Click(w, "bt_del");
+        Harness.Click(w, "bt_del");
+        Assert.Equal(0, g.Rows.Count);
+        Harness.Click(w, "bt_add");
         Harness.Click(w, "bt_abort");
         Harness.Click(w, "bt_ini");
         Assert.Equal(0, g.Rows.Count);

@@ -30,8 +30,8 @@ public class WindowsTests
         Assert.True(Harness.Lamp(f, f.hRsts.p_ssta, 1) && Harness.Lamp(f, f.hRsts.p_scd, 0));
         Assert.Equal("00000004 h", f.hRest.l_rest_y.Text);
         Assert.True(Harness.Lamp(f, f.hRest.p_esal_y, 2) && Harness.Lamp(f, f.hRest.p_esal, 0));
-        Assert.Equal("1234 h", f.hRspd.l_as_y.Text);
-        Assert.Equal("3 h", f.hRspd.l_ezc_y.Text);
+        Assert.Equal("1234", f.hRspd.l_as_y.Text);  // the unit shows beside it
+        Assert.Equal("3", f.hRspd.l_ezc_y.Text);
         // Close hands the windows back: the main window stops updating them.
         Harness.Click(f.hRsts, "button1");
         Harness.Click(f.hRest, "button1");
@@ -86,6 +86,20 @@ public class WindowsTests
         Harness.Tick(f);
         Assert.Equal(299u, f.RegV_Y[13]);
         Assert.Equal(32u, f.RegV_X[13]);
+
+        // Opened for RMG through Detail setting, the dialog shows and writes RMG.
+        Harness.Write(f, "01", "95", "12B");
+        d.rb_x.Checked = true;
+        Harness.Select(f, 12);
+        Harness.Click(f, "MM30_01");
+        Assert.Equal("0000012B h", d.l_rmg.Text);
+        d.t_rmg.Text = "6";                         // 1200 / 6 - 1
+        Harness.Click(d, "button1");
+        Harness.Tick(f);
+        Assert.Equal(199u, f.RegV_X[12]);
+        Assert.Equal(32u, f.RegV_X[13]);
+        Harness.Click(f, "MM02_12");                // the language switch keeps RMG
+        Assert.Equal("000000C7 h", d.l_rmg.Text);
         Harness.Stop(f);
     }
 
