@@ -93,6 +93,17 @@ static class Harness
         Tick(f);
     }
 
+    /// <summary>Runs action and returns the lines the board stand-in printed meanwhile.</summary>
+    public static string Sent(Action action)
+    {
+        TextWriter stderr = Console.Error;
+        var sent = new StringWriter();
+        Console.SetError(sent);
+        try { action(); }
+        finally { Console.SetError(stderr); }
+        return sent.ToString();
+    }
+
     /// <summary>A lamp shows state n when its one solid colour is that of the main window's
     /// imageList1 image n (0 off, 1 on, 2 on in red).</summary>
     public static bool Lamp(formMain f, PictureBox p, int n)

@@ -120,17 +120,9 @@ public class LinearInterpolationTests
         Harness.Tick(f);
         Harness.Write(f, "21", "80", "5A");         // a port write leaves SEL at 21
 
-        TextWriter stderr = Console.Error;
-        var board = new StringWriter();
-        Console.SetError(board);
-        try
-        {
-            t.Start();
-            Harness.Click(w, "bt_abort");
-            Harness.Tick(f);
-        }
-        finally { Console.SetError(stderr); }
-        Assert.Contains("XY command 49", board.ToString());
+        t.Start();
+        string board = Harness.Sent(() => { Harness.Click(w, "bt_abort"); Harness.Tick(f); });
+        Assert.Contains("XY command 49", board);
         Assert.False(t.Enabled);
         Assert.Contains("STOP (49h)", w.tb_code.Text);
         Assert.Equal(300u, f.RegV_X[3]);            // the second segment was never sent

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using PCL6125_EB;
 using Xunit;
@@ -116,14 +115,10 @@ public class WindowsTests
         Harness.Get<TextBox>(d, "t_UpTime").Text = "100";
         Harness.Get<TextBox>(d, "t_DownTime").Text = "100";
         Harness.Get<TextBox>(d, "t_rmv").Text = "5000";
-        TextWriter stderr = Console.Error;
-        var sent = new StringWriter();
-        Console.SetError(sent);
-        try { Harness.Click(d, "bt_exec"); Harness.Tick(f); }
-        finally { Console.SetError(stderr); }
+        string sent = Harness.Sent(() => { Harness.Click(d, "bt_exec"); Harness.Tick(f); });
         uint[] regs = axis == "X " ? f.RegV_X : f.RegV_Y;
         Assert.Equal(new uint[] { 5000, 250, 10000, 599 }, new[] { regs[3], regs[5], regs[7], regs[13] });
-        Assert.Contains("FTD2XX stand-in: " + axis + " command 53", sent.ToString());
+        Assert.Contains("FTD2XX stand-in: " + axis + " command 53", sent);
 
         Harness.Get<TextBox>(d, "t_StartSpeed").Text = "";
         Label error = Harness.Get<Label>(d, "l_ErrorC");
