@@ -522,7 +522,7 @@ namespace PCL6125_EB
 
         /// <summary>
         /// Polls the stop registers until the outcome is known. It decides only while Sstatus bit
-        /// 0x200 reads clear.
+        /// 0x200 reads clear. When 100 polls decide nothing, the check fails with 1.
         /// </summary>
         public int StopChek(char WorkSelR, char WorkSelM, char WorkSelS, uint rcun1)
         {
@@ -530,7 +530,7 @@ namespace PCL6125_EB
             uint Rssts = 0;
             uint Rrcun2 = 0;
             int Result = -1;
-            for (; Result < 0; )
+            for (int poll = 0; (Result < 0) && (poll < 100); poll++)
             {
                 fm1.GetStopReg(WorkSelR, ref Rsts, ref Rssts, ref Rrcun2);
                 if (BitChecker(Rssts, 0x200, 1) == 1)
@@ -550,7 +550,7 @@ namespace PCL6125_EB
                     {
                         // Otherwise it returns 1 only when the counter has moved more than one
                         // away from rcun1. A counter within ±1 of rcun1 keeps the poll going.
-                        if ((rcun1 + 1 < Rrcun2) || (rcun1 - 1 > Rrcun2))
+                        if (((long)rcun1 + 1 < Rrcun2) || ((long)rcun1 - 1 > Rrcun2))
                         {
                             Result = 1;
                             break;
@@ -558,19 +558,24 @@ namespace PCL6125_EB
                     }
                 }
             }
+            if (Result < 0)
+            {
+                Result = 1;
+            }
             return Result;
         }
 
         /// <summary>
         /// Polls until the counter differs from rcun1, the value read before. It then returns 1 if
-        /// the pulse register equals rpls and 0 if it does not.
+        /// the pulse register equals rpls and 0 if it does not. When the counter stays the same for
+        /// 100 polls, it returns 1.
         /// </summary>
         public int PcsChek(char WorkSelR, uint rpls, uint rcun1)
         {
             uint Rpcs = 0;
             uint Rrcun = 0;
             int Result = -1;
-            while (Result < 0)
+            for (int poll = 0; (Result < 0) && (poll < 100); poll++)
             {
                 fm1.GetPcsReg(WorkSelR, ref Rpcs, ref Rrcun);
                 if (Rrcun != rcun1)
@@ -586,6 +591,10 @@ namespace PCL6125_EB
                         break;
                     }
                 }
+            }
+            if (Result < 0)
+            {
+                Result = 1;
             }
             return Result;
         }

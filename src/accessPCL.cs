@@ -651,13 +651,16 @@ namespace PCL6125_EB
         /// </summary>
         public FTDI.FT_STATUS InitPCL6125STK(Byte Jsc)
         {
-            // The statuses of the two writes are discarded, so this always returns FT_OK.
+            // Returns the first write's failure, or the second write's status.
             FTDI.FT_STATUS sts = FTDI.FT_STATUS.FT_OK;
 
             // The same register and value are written twice, with only the low six bits of Jsc
             // differing (1, then 2). The top two bits come from the caller.
-            InitPCL6125STK_sub(0x9D, (byte)((Jsc & 0xC0) | 0x01), 0x80000055);
-            InitPCL6125STK_sub(0x9D, (byte)((Jsc & 0xC0) | 0x02), 0x80000055);
+            sts = InitPCL6125STK_sub(0x9D, (byte)((Jsc & 0xC0) | 0x01), 0x80000055);
+            if (sts == FTDI.FT_STATUS.FT_OK)
+            {
+                sts = InitPCL6125STK_sub(0x9D, (byte)((Jsc & 0xC0) | 0x02), 0x80000055);
+            }
 
             return sts;
         }

@@ -67,6 +67,7 @@ namespace PCL6125_EB
             ftStatus = ftHandle.Write(DataBuffer, NumBytesToWrite, ref NumBytesWritten);
             if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ftStatus;
             }
 
@@ -77,6 +78,7 @@ namespace PCL6125_EB
             ftStatus = ftHandle.Write(DataBuffer, NumBytesToWrite, ref NumBytesWritten);
             if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ftStatus;
             }
 
@@ -87,6 +89,7 @@ namespace PCL6125_EB
             ftStatus = ftHandle.Write(DataBuffer, NumBytesToWrite, ref NumBytesWritten);
             if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return ftStatus;
             }
 
@@ -138,11 +141,17 @@ namespace PCL6125_EB
             FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             UInt32 rxBytes = 0;
             UInt32 prevBytes = 0;
+            UInt32 chunkRead = 0;
+            int polls = 0;
 
-            // Polls every 10 ms until the count is non-zero and unchanged between two polls. There
-            // is no upper limit, so if the device never answers this loops forever.
+            // Polls every 10 ms until the count is non-zero and unchanged between two polls. After
+            // 100 polls (the 1 s read timeout that LSI_Open sets) with no answer it gives up.
             do
             {
+                if (polls++ == 100)
+                {
+                    return FTDI.FT_STATUS.FT_OTHER_ERROR;
+                }
                 System.Threading.Thread.Sleep(10);
                 prevBytes = rxBytes;
                 ftStatus = ftHandle.GetRxBytesAvailable(ref rxBytes);
@@ -153,17 +162,20 @@ namespace PCL6125_EB
 
             } while ((prevBytes != rxBytes) || (rxBytes == 0));
 
+            numBytesRead = 0;
             do
             {
                 System.Threading.Thread.Sleep(0);
                 prevBytes = rxBytes;
-                // Each Read fills dataBuffer from index 0, and numBytesRead holds only the size of
-                // the last chunk.
-                ftStatus = ftHandle.Read(dataBuffer, prevBytes, ref numBytesRead);
+                // Each chunk is placed after the bytes already read; numBytesRead counts them all.
+                Byte[] chunk = new Byte[prevBytes];
+                ftStatus = ftHandle.Read(chunk, prevBytes, ref chunkRead);
                 if (ftStatus != FTDI.FT_STATUS.FT_OK)
                 {
                     return ftStatus;
                 }
+                Array.Copy(chunk, 0, dataBuffer, numBytesRead, chunkRead);
+                numBytesRead += chunkRead;
 
                 ftStatus = ftHandle.GetRxBytesAvailable(ref rxBytes);
                 if (ftStatus != FTDI.FT_STATUS.FT_OK)

@@ -85,13 +85,15 @@ namespace PCL6125_EB
 			SetMenu_FormAll();
 
 			ftStatus = hFTDI.LSI_Open("LSI USB2.0 (A)");
+			if (ftStatus == FTDI.FT_STATUS.FT_OK) {
+				ftStatus = hAPCL.InitPCL6125STK(JSel);
+			}
 			if (ftStatus != FTDI.FT_STATUS.FT_OK) {
 				FtErr = 1;
 				MessageBox.Show(FormMenu[SelL, 13, 21], "Error");
 				Close();
 				return;
 			}
-			hAPCL.InitPCL6125STK(JSel);
 			for (i = 0; i < MaxReg; i++) {
 				DispReg(i);
 				DispReg(i + 100);
