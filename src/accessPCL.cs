@@ -95,7 +95,7 @@ namespace PCL6125_EB
             sts = hFTDI.LSI_Write(hBuf, index);           //USB アクセスコマンドを格納
             if (sts == FTDI.FT_STATUS.FT_OK)
             {
-                // LSI_Read blocks until the device has answered.
+                // LSI_Read waits up to 1 s for the device to answer.
                 sts = hFTDI.LSI_Read(ref hBuf, ref dwBytesRead);
             }
             // The reply holds two 16-bit values, low byte first, at offsets 1..4. For example,
