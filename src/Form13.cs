@@ -61,6 +61,7 @@ namespace PCL6125_EB
 		private void t_rmg_KeyDown(object sender, KeyEventArgs e)
 		{
 			ushort dat = (ushort)e.KeyCode;
+			KeyCansel = 0;      // Home, End, arrows and the like get no KeyPress, so each key starts clear
 
 			// These editing keys fall outside the digit ranges, so they must return before the
 			// range check.
@@ -108,7 +109,8 @@ namespace PCL6125_EB
 		private void t_rmg_TextChanged(object sender, EventArgs e)
 		{
 			double val;
-			if (t_rmg.Text.Length > 0 && double.TryParse(t_rmg.Text, out val))
+			// A magnification of zero (or one so small the register overflows) gives no value.
+			if (t_rmg.Text.Length > 0 && double.TryParse(t_rmg.Text, out val) && 1200 / val - 1 <= uint.MaxValue)
 			{
 				// Truncates toward zero, so the reached magnification can be above the typed one.
 				// Example: 7 gives 1200/7 - 1 = 170.43, stored as 170. Rounding to 6 places first

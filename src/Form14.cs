@@ -61,8 +61,12 @@ namespace PCL6125_EB
 
             s_tag = (string)((TextBox)sender).Tag;
 
-            i = (ushort)e.KeyCode;
-            // Editing and navigation keys pass through, and KeyCansel is left as it is.
+            // KeyData keeps Shift, Ctrl and Alt, so a shifted digit or minus falls outside every
+            // range below and is refused. Each key starts with KeyCansel clear, since keys such
+            // as Home, End and the arrows get no KeyPress to clear it.
+            i = (int)e.KeyData;
+            KeyCansel = 0;
+            // Editing and navigation keys pass through.
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)
 			{
 				return;
@@ -128,8 +132,8 @@ namespace PCL6125_EB
                             str2 = str2 + Convert.ToString(Convert.ToChar(i));
                             str2 = str2 + str.Substring(start + length, len - start - length);
                         }
-                        s = Convert.ToInt64(str2);
-                        if ( s> 0x7FFFFFFF || s< -0x80000000)
+                        // A digit typed before the minus sign gives no number and is refused too.
+                        if (!Int64.TryParse(str2, out s) || s> 0x7FFFFFFF || s< -0x80000000)
                         {
                             KeyCansel = 1;
                         }
@@ -266,11 +270,12 @@ namespace PCL6125_EB
                     reg_prur_x = (uint)u_tmp;
                     reg_prdr_x = (uint)d_tmp;
 
-                    if(reg_prur_x > 65535)
+                    // Checked before the uint cast: equal PRFH and PRFL divide by zero.
+                    if(u_tmp >= 65536)
                     {
                         fm1.ErrorFlag = 5;
                     }
-                    else if(reg_prdr_x > 65535)
+                    else if(d_tmp >= 65536)
                     {
                         fm1.ErrorFlag = 6;
                     }
@@ -556,7 +561,7 @@ namespace PCL6125_EB
                 case 0:
                     // The low seven PRMD bits hold the move mode and are replaced as a whole.
                     // Index 0 sets 0x41, the positioning bits tested by CulcRegs and
-                    // bt_exec_Click. This handler does not rerun CulcRegs.
+                    // bt_exec_Click, so CulcRegs reruns below.
                     reg_prmd_x = (reg_prmd_x & 0xFFFFFF80) | 0x41;
                     break;
 
@@ -581,6 +586,7 @@ namespace PCL6125_EB
             }
             int retv = (int)reg_prmd_x;
             l_prmd.Text = retv.ToString("X8");
+            CulcRegs();
         }
 
         private void bt_exec_Click(object sender, EventArgs e)

@@ -135,7 +135,11 @@ namespace PCL6125_EB
 			
 			string         tagno=(string)((TextBox)sender).Tag;
 
-			KeyCode = (int)e.KeyCode;
+			// KeyData keeps Shift, Ctrl and Alt, so a shifted digit or minus falls outside every range
+			// below and is refused. Keys such as Home, End and the arrows get no KeyPress, so each
+			// key starts with KeyCansel clear.
+			KeyCode = (int)e.KeyData;
+			KeyCansel = 0;
 			if( e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left ||
 				e.KeyCode == Keys.Right  || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back ){
                 return;}
@@ -182,8 +186,8 @@ namespace PCL6125_EB
 					vTemp = vTemp + Convert.ToChar(KeyCode);
 					vTemp += sTemp.Substring(oldposs+oldlen, Len-oldposs-oldlen);
 				}
-				Data = Convert.ToInt64(vTemp);
-				if (Data > 2147483647 || Data < (-2147483648)){
+				// A digit typed before the minus sign gives no number and is refused too.
+				if (!Int64.TryParse(vTemp, out Data) || Data > 2147483647 || Data < (-2147483648)){
 					KeyCansel = 1;}
 			}
 		}
@@ -302,14 +306,15 @@ namespace PCL6125_EB
 			reg_prur_y = (uint)edit;
 			reg_prdr_y = (uint)ddit;
 
-			// Rate registers must fit in 16 bits.
-			if (reg_prur_y > 0xffff)
+			// Rate registers must fit in 16 bits. Checked before the cast: equal PRFH and PRFL
+			// divide by zero.
+			if (edit >= 0x10000)
 			{
 				fm1.ErrorFlag = 5;
 				ShowRegsError();
 				return;
 			}
-			if (reg_prdr_y > 0xffff)
+			if (ddit >= 0x10000)
 			{
 				fm1.ErrorFlag = 6;
 				ShowRegsError();
@@ -582,8 +587,8 @@ namespace PCL6125_EB
 			switch( cb_selmode.SelectedIndex ){
 			case 0:
 				// Replaces the low 7 bits of PRMD: 0x41 is positioning, 0x00 is + continuous, 0x08
-				// is - continuous, and 0x10 and 0x18 are + and - origin return. Only the PRMD
-				// display is refreshed here.
+				// is - continuous, and 0x10 and 0x18 are + and - origin return. CulcRegs reruns
+				// below, since positioning checks the travel.
 				reg_prmd_y = (reg_prmd_y & 0xffff_ff80) | 0x41;
 				break;
 
@@ -609,6 +614,7 @@ namespace PCL6125_EB
 
 			int nVal = (int)reg_prmd_y;
 			l_prmd.Text = nVal.ToString("X8");
+			CulcRegs();
 		}
 
 		private void bt_exec_Click(object sender, System.EventArgs e)

@@ -102,6 +102,22 @@ public class WindowsTests
         Harness.Stop(f);
     }
 
+    [Fact]
+    public void PrmgRefusesAZeroMagnificationAndKeepsADigitTypedAfterHome()
+    {
+        formMain f = Harness.Start();
+        Harness.Click(f, "MM01_13");
+        Form13 d = Harness.Get<Form13>(f, "hRmg");
+        d.t_rmg.Text = "0";
+        Assert.False(Harness.Get<Button>(d, "button1").Enabled);
+        Harness.Call(d, "t_rmg_KeyDown", d.t_rmg, new KeyEventArgs(Keys.Home));   // no KeyPress follows
+        Harness.Call(d, "t_rmg_KeyDown", d.t_rmg, new KeyEventArgs(Keys.D5));
+        var press = new KeyPressEventArgs('5');
+        Harness.Call(d, "t_rmg_KeyPress", d.t_rmg, press);
+        Assert.False(press.Handled);
+        Harness.Stop(f);
+    }
+
     [Theory]
     [InlineData("MM01_14X", "hSpCntX", "X ")]
     [InlineData("MM01_14Y", "hSpCntY", "Y ")]
@@ -120,11 +136,44 @@ public class WindowsTests
         Assert.Equal(new uint[] { 5000, 250, 10000, 599 }, new[] { regs[3], regs[5], regs[7], regs[13] });
         Assert.Contains("FTD2XX stand-in: " + axis + " command 53", sent);
 
+        // Continuous mode takes a feed of 10; positioning needs twice the 1045-pulse up ramp.
+        Harness.Get<TextBox>(d, "t_rmv").Text = "10";
+        Assert.True(Harness.Get<Button>(d, "bt_exec").Enabled);
+        Harness.Get<ComboBox>(d, "cb_selmode").SelectedIndex = 0;
+        Assert.Equal(Harness.Get<string[,,]>(f, "FormMenu")[f.SelL, 13, 18], Harness.Get<Label>(d, "l_ErrorC").Text);
+        Assert.False(Harness.Get<Button>(d, "bt_exec").Enabled);
+
         Harness.Get<TextBox>(d, "t_StartSpeed").Text = "";
         Label error = Harness.Get<Label>(d, "l_ErrorC");
         Assert.True(error.Visible);
         Assert.Equal(Harness.Get<string[,,]>(f, "FormMenu")[f.SelL, 13, 12], error.Text);
         Assert.False(Harness.Get<Button>(d, "bt_exec").Enabled);
+        Harness.Stop(f);
+    }
+
+    [Theory]
+    [InlineData("MM01_14X", "hSpCntX")]
+    [InlineData("MM01_14Y", "hSpCntY")]
+    public void SimpleControlRefusesAShiftedDigitAndADigitBeforeTheSignButKeepsOneAfterHome(string menu, string window)
+    {
+        formMain f = Harness.Start();
+        Harness.Click(f, menu);
+        Form d = Harness.Get<Form>(f, window);
+        TextBox feed = Harness.Get<TextBox>(d, "t_rmv");
+        Func<Keys, char, bool> refused = (key, c) =>
+        {
+            Harness.Call(d, "t_rmv_KeyDown", feed, new KeyEventArgs(key));
+            var press = new KeyPressEventArgs(c);
+            Harness.Call(d, "t_rmv_KeyPress", feed, press);
+            return press.Handled;
+        };
+        Assert.True(refused(Keys.D1 | Keys.Shift, '!'));
+        feed.Text = "-5";
+        feed.Select(0, 0);
+        Assert.True(refused(Keys.D1, '1'));
+        Harness.Call(d, "t_rmv_KeyDown", feed, new KeyEventArgs(Keys.Home));     // no KeyPress follows
+        feed.Select(2, 0);
+        Assert.False(refused(Keys.D1, '1'));
         Harness.Stop(f);
     }
 }
