@@ -710,17 +710,22 @@ namespace PCL6125_EB
 					{
 						if (this.base_lx.Text == "h")
 						{
-							// Convert.ToInt32 with base 16 throws FormatException on non-hex text
-							// and OverflowException past eight digits; text above 7FFFFFFF wraps
-							// to a negative WriteDx.
-							this.WriteDx = System.Convert.ToInt32(this.data_tx.Text, 16);
+							// Empty or non-hex text, or more than eight digits, sets TestFlag bit 2
+							// and nothing is sent; text above 7FFFFFFF wraps to a negative WriteDx.
+							if (!int.TryParse(this.data_tx.Text, System.Globalization.NumberStyles.HexNumber, null, out this.WriteDx))
+							{
+								TestFlag |= 4;
+							}
 						}
 						else
 						{
 							double PulseD;
-							// A failed TryParse leaves PulseD at 0, so unparseable decimal text
-							// writes 0. The cast truncates toward zero, so 12.9 becomes 12.
-							double.TryParse(this.data_tx.Text, out PulseD);
+							// Unparseable decimal text sets TestFlag bit 2 as well. The cast
+							// truncates toward zero, so 12.9 becomes 12.
+							if (!double.TryParse(this.data_tx.Text, out PulseD))
+							{
+								TestFlag |= 4;
+							}
 							this.WriteDx = (int)PulseD;
 						}
 					}
@@ -774,12 +779,18 @@ namespace PCL6125_EB
 					{
 						if (this.base_ly.Text == "h")
 						{
-							this.WriteDy = System.Convert.ToInt32(this.data_ty.Text, 16);
+							if (!int.TryParse(this.data_ty.Text, System.Globalization.NumberStyles.HexNumber, null, out this.WriteDy))
+							{
+								TestFlag |= 4;
+							}
 						}
 						else
 						{
 							double PulseD;
-							double.TryParse(this.data_ty.Text, out PulseD);
+							if (!double.TryParse(this.data_ty.Text, out PulseD))
+							{
+								TestFlag |= 4;
+							}
 							this.WriteDy = (int)PulseD;
 						}
 					}
@@ -787,8 +798,17 @@ namespace PCL6125_EB
 				if (TestFlag == 0)
 				{
 					// CommFlag is raised only when no checked axis set a TestFlag bit; a blocked
-					// move command leaves CommFlag untouched and only shows the message box.
+					// move command or unreadable data leaves CommFlag untouched and only shows the
+					// message box.
 					this.CommFlag = 1;
+				}
+				else if (TestFlag >= 4 && this.SelL == 0)
+				{
+					System.Windows.Forms.MessageBox.Show(" データエラー" + System.Environment.NewLine + " DATx，DATy の値を確認してください!", "エラー");
+				}
+				else if (TestFlag >= 4)
+				{
+					System.Windows.Forms.MessageBox.Show(" Data Error" + System.Environment.NewLine + " Check the DATx and DATy values!", "Error");
 				}
 				else if (this.SelL == 0)
 				{

@@ -371,6 +371,8 @@ namespace PCL6125_EB
 		{
 			int k;
 
+			// A key with no KeyPress (arrows, Home, Ctrl) must not leave its flag for the next key.
+			KeyCansel = 0;
 			// The key code is compared with its numeric value: 48-57 are the top-row digits,
 			// 96-105 the keypad digits, and 65-70 A-F.
 			k = (ushort) e.KeyCode;
@@ -471,7 +473,7 @@ namespace PCL6125_EB
 			int idx;
 			// Commands with a settings window map to a DefF index; all others use index 0. The
 			// button is shown only when DefF holds a nonzero entry for that index, and this
-			// overrides the visibility set above.
+			// overrides the visibility set above; gidx then takes that index for MM30_01_Click.
 			switch (RCom) {
 				case 0x95:
 					idx = 12;
@@ -509,6 +511,7 @@ namespace PCL6125_EB
 				MM30_01.Visible = false;
 			} else {
 				MM30_01.Visible = true;
+				gidx = idx;
 			}
 		}
 
@@ -523,6 +526,7 @@ namespace PCL6125_EB
 			int k;
 			int sw = 0;
 
+			KeyCansel = 0;
 			k = (ushort) e.KeyCode;
 			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)) return;
 			if (e.KeyCode == Keys.Return) {
@@ -619,7 +623,7 @@ namespace PCL6125_EB
 				
 				if ((RCom == 0x88 || RCom == 0x98)) {
 					//データ特例
-					if (((uint) WriteDL > 0x80000000u)) {
+					if (((ulong) WriteDL > 0x80000000u)) {
 						KeyCansel = 1;
 					}
 				} else {
@@ -641,6 +645,7 @@ namespace PCL6125_EB
 			int k;
 			int sw = 0;
 
+			KeyCansel = 0;
 			k = (ushort) e.KeyCode;
 			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)) return;
 			if (e.KeyCode == Keys.Return) {
@@ -719,7 +724,7 @@ namespace PCL6125_EB
 				
 				if ((RCom == 0x88 || RCom == 0x98)) {
 					//データ特例
-					if (((uint) WriteDL > 0x80000000u)) {
+					if (((ulong) WriteDL > 0x80000000u)) {
 						KeyCansel = 1;
 					}
 				} else {

@@ -49,8 +49,8 @@ namespace PCL6125_EB
 
 			int i = 0;
 
-			// '#'はコメント行 無視する
-			if( str[0] == '#' ){
+			// '#'はコメント行 無視する（空行も）
+			if( str.Length == 0 || str[0] == '#' ){
 				return -1;
 			}
 
@@ -65,8 +65,10 @@ namespace PCL6125_EB
 			}
 
 			// The name is taken from index 2 up to the first '=', matching the "X name=value"
-			// lines the save handler writes. A line with no '=' leaves i1 at -1 and Substring
-			// throws; a line shorter than two characters throws too.
+			// lines the save handler writes. A line with no '=' after index 1 is ignored.
+			if( i1 < 2 ){
+				return -1;
+			}
 			RegName = str.Substring(2, i1 - 2);
 			TextD = str.Substring(i1 + 1, str.Length - i1 - 1);
 
@@ -90,9 +92,10 @@ namespace PCL6125_EB
 			}
 
 
-			// Parse throws on a blank, signed or non-numeric value, and no caller catches it, so a
-			// malformed register line aborts the whole import.
-			RegData = UInt32.Parse(TextD);
+			// A blank, signed or non-numeric value is ignored like an unknown name.
+			if( !UInt32.TryParse(TextD, out RegData) ){
+				return -1;
+			}
 
 			return i0;
 		}
@@ -128,24 +131,28 @@ namespace PCL6125_EB
 
 				
 
-				while(sr.Peek() >= 0){
-					str = sr.ReadLine();
+				// The file is closed and CommFlag set to 6 even when a read fails, so polling resumes.
+				try{
+					while(sr.Peek() >= 0){
+						str = sr.ReadLine();
 					
-					i0= this.RegData(str,ref RegData,ref Axis);       //書き込み
-					// Index 0 is excluded as well as -1, so the register at position 0 is never
-					// written from a file. Only registers whose WriteF entry is 2 are queued.
-					if (i0 > 0) {
-						if (WriteF[i0] == 2) {
-							// od1_index is advanced by reference on every queued write, so it must
-							// be reset to 0 before the loop, as it is above.
-							hAPCL.Write_REG_PileUp((int)RegData, Axis, (byte)this.RegW[i0], ref od1_index);
-			            }
+						i0= this.RegData(str,ref RegData,ref Axis);       //書き込み
+						// Index 0 is excluded as well as -1, so the register at position 0 is never
+						// written from a file. Only registers whose WriteF entry is 2 are queued.
+						if (i0 > 0) {
+							if (WriteF[i0] == 2) {
+								// od1_index is advanced by reference on every queued write, so it must
+								// be reset to 0 before the loop, as it is above.
+								hAPCL.Write_REG_PileUp((int)RegData, Axis, (byte)this.RegW[i0], ref od1_index);
+				            }
+						}
 					}
 				}
+				finally{
+					sr.Close();
 
-				sr.Close();
-
-				CommFlag=6;
+					CommFlag=6;
+				}
 
 			}
 
@@ -162,9 +169,8 @@ namespace PCL6125_EB
 			while(true){
 				if(sd1.ShowDialog() == DialogResult.OK ){
 
-					// The comparison is case-sensitive, so a name ending in ".PCL" gets a second
-					// ".pcl" appended.
-					if( Path.GetExtension( sd1.FileName ) != ".pcl"){
+					// The comparison ignores case, so a name ending in ".PCL" is kept as it is.
+					if( string.Compare( Path.GetExtension( sd1.FileName ), ".pcl", true ) != 0){
 					    sd1.FileName = sd1.FileName +".pcl";
 					}
 

@@ -528,15 +528,18 @@ namespace PCL6125_EB
         }
 
         /// <summary>
-        /// Reads only registers 0 and 1 of each axis through Read_STATUS. ftStatus keeps only the
-        /// result of the last call, so a failure on the first pass is overwritten if the second
-        /// succeeds.
+        /// Reads only registers 0 and 1 of each axis through Read_STATUS. A failure stops the loop,
+        /// so ftStatus keeps it and is not overwritten by a later success.
         /// </summary>
         void AllStatusRead()
         {
             for (int Idx = 0; Idx < 2; Idx++)
             {
                 ftStatus = hAPCL.Read_STATUS(ref RegV_X[Idx],ref RegV_Y[Idx], Idx, JSel);
+                if (ftStatus != FTDI.FT_STATUS.FT_OK)
+                {
+                    break;
+                }
             }
         }
 

@@ -53,6 +53,52 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void EmptyDataBoxIsRefusedAndNothingIsWritten()
+    {
+        formMain f = Harness.Start();
+        string shown = null;
+        string sent = Harness.Sent(() => shown = Harness.Dialog(() => Harness.Write(f, "03", "81", "", "1F4")));
+        Assert.Contains("データエラー", shown);
+        Assert.Equal("", sent);
+        sent = Harness.Sent(() => shown = Harness.Dialog(() => Harness.Write(f, "03", "81", "1F4", "")));
+        Assert.Contains("データエラー", shown);
+        Assert.Equal("", sent);
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void DecimalEntryPastPripRangeIsRefusedInBothDataBoxes()
+    {
+        formMain f = Harness.Start();
+        foreach (int idx in new[] { 19, 119 })      // PRIP of X, then of Y: right-click to decimal, then select
+        {
+            Label l = (idx < 100 ? Harness.Get<Label[]>(f, "Reg_X")[idx] : Harness.Get<Label[]>(f, "Reg_Y")[idx - 100]);
+            Harness.Call(f, "reg_MouseClick", l, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            Harness.Select(f, idx);
+            TextBox box = (idx < 100 ? f.data_tx : f.data_ty);
+            box.Text = "429496729";                 // a 7 typed at the end gives 100000001h
+            box.SelectionStart = box.Text.Length;
+            Harness.Call(f, idx < 100 ? "com_tx_KeyDown" : "com_ty_KeyDown", box, new KeyEventArgs(Keys.D7));
+            var press = new KeyPressEventArgs('7');
+            Harness.Call(f, "com_t_KeyPress", box, press);
+            Assert.True(press.Handled);
+        }
+        Harness.Stop(f);
+    }
+
+    [Fact]
+    public void ChangeValueButtonOpensTheWindowOfTheTypedCommand()
+    {
+        formMain f = Harness.Start();
+        Harness.Select(f, 12);                      // RMG of X, then RENV1 typed into COM
+        f.com_t.Text = "9C";
+        Harness.Click(f, "MM30_01");
+        Assert.NotNull(Harness.Get<Form8>(f, "hRenv1"));
+        Assert.Null(Harness.Get<Form13>(f, "hRmg"));
+        Harness.Stop(f);
+    }
+
+    [Fact]
     public void BaseAndLanguageSurviveARestart()
     {
         formMain f = Harness.Start();
