@@ -2,8 +2,276 @@ using System.Windows.Forms;
 
 namespace PCL6125_EB
 {
-	public partial class formMain : System.Windows.Forms.Form
+	public partial class formMain
 	{
+		public void SetMenu_Form2()
+		{
+			// e walks FormMenu section 1 in the window's row order: the MSTSW heading and its rows,
+			// then the SSTSW heading and its rows.
+			int e = 0;
+			if (this.hStatus != null)
+			{
+				this.hStatus.t_main.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sscm.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_srun.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_seni.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_send.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_serr.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sint.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_ssc.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_scp1.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_scp2.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_scp3.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_scp4.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_seor.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sprf.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sub.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_iop.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sfu.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sfd.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sfc.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_salm.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_spel.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_smel.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_sorg.Text = this.FormMenu[this.SelL, 1, e];
+				e++;
+				this.hStatus.t_ssd.Text = this.FormMenu[this.SelL, 1, e];
+				this.hStatus.Text = this.GetContents(this.FormMenu[this.SelL, 0, 5]);
+			}
+		}
+		public void SetMenu_Form5()
+		{
+			// e walks FormMenu section 4 in bit order, RIST bit 0 (ISEN) to bit 19 (ISL4).
+			int e = 0;
+			if (this.hRist != null)
+			{
+				this.hRist.t_isen.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isnm.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isus.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isue.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isds.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isde.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isc1.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isc2.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_islt.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isol.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_issd.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_ispd.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_ismd.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_issa.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isps.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isms.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isez.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isby.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isl3.Text = this.FormMenu[this.SelL, 4, e];
+				e++;
+				this.hRist.t_isl4.Text = this.FormMenu[this.SelL, 4, e];
+				this.hRist.Text = this.GetContents(this.FormMenu[this.SelL, 0, 8]);
+			}
+		}
+
+		/// <summary>
+		/// RSTS画面の文字列：タイトルと各ビットの説明（セクション2を上の行から順に）
+		/// </summary>
+		public void SetMenu_Form3()
+		{
+			int e = 0;
+			if (this.hRsts != null)
+			{
+				this.hRsts.t_cnd.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_scd.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_ssta.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sstp.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_semg.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_spcs.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_serc.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sez.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sdrp.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sdrm.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sltc.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sdin.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sinp.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sdir.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl3e.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl3c.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl3f.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl4e.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl4c.Text = this.FormMenu[this.SelL, 2, e];
+				e++;
+				this.hRsts.t_sl4f.Text = this.FormMenu[this.SelL, 2, e];
+				this.hRsts.Text = this.GetContents(this.FormMenu[this.SelL, 0, 6]);
+			}
+		}
+
+		/// <summary>
+		/// REST画面の文字列：タイトルと各ビットの説明（セクション3を上の行から順に）
+		/// </summary>
+		public void SetMenu_Form4()
+		{
+			int e = 0;
+			if (this.hRest != null)
+			{
+				this.hRest.t_espl.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esml.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esal.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_essp.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esem.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_essd.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_espo.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esee.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_espe.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esps.Text = this.FormMenu[this.SelL, 3, e];
+				e++;
+				this.hRest.t_esms.Text = this.FormMenu[this.SelL, 3, e];
+				this.hRest.Text = this.GetContents(this.FormMenu[this.SelL, 0, 7]);
+			}
+		}
+
+		/// <summary>
+		/// RSPD画面の文字列：タイトルと2つの項目名（セクション5）
+		/// </summary>
+		public void SetMenu_Form6()
+		{
+			if (this.hRspd != null)
+			{
+				this.hRspd.t_as.Text = this.FormMenu[this.SelL, 5, 0];
+				this.hRspd.t_ezc.Text = this.FormMenu[this.SelL, 5, 1];
+				this.hRspd.Text = this.GetContents(this.FormMenu[this.SelL, 0, 9]);
+			}
+		}
+
+		public void SetMenu_Form7(int RegNum, int type, uint regD)
+		{
+			int e;
+			int f = 0;
+			if (this.hRmd != null)
+			{
+				// RegNum 16 is RMD, 17 PRMD. It is kept in the dialog, whose Write sends 97 or 87
+				// by it and whose axis buttons re-read RegV at it.
+				this.hRmd.RegNum = RegNum;
+				string name;
+				if (RegNum == 16)
+				{
+					name = "RMD";
+				}
+				else
+				{
+					name = "PRMD";
+				}
+				uint p;
+				if (type == 0)
+				{
+					if (this.hRmd.rb_x.Checked)
+					{
+						p = this.RegV_X[RegNum];
+					}
+					else
+					{
+						p = this.RegV_Y[RegNum];
+					}
+					this.hRmd.regX = this.RegV_X[RegNum];
+					this.hRmd.regY = this.RegV_Y[RegNum];
+				}
+				else
+				{
+					p = regD;
+				}
+				this.hRmd.ll_rmd.Text = name + " =";
+				this.hRmd.l_rmd.Text = this.Int2Str(p, this.Keta_XY[RegNum], 0, 1);
+				// f walks FormMenu section 6: the MOD caption, its six items in Form7.ModVal's
+				// order, then the texts of bit 10 and bit 13.
+				this.hRmd.t_mod.Text = this.FormMenu[this.SelL, 6, f];
+				f++;
+				this.hRmd.cb_mod.Items.Clear();
+				e = 0;
+				while (e < 6)
+				{
+					this.hRmd.cb_mod.Items.Add(this.FormMenu[this.SelL, 6, f]);
+					e++;
+					f++;
+				}
+				// A MOD that is none of the listed modes leaves the list without a selection.
+				this.hRmd.cb_mod.SelectedIndex = System.Array.IndexOf(Form7.ModVal, p & 0x7Fu);
+				this.hRmd.ck_sacc.Text = this.FormMenu[this.SelL, 6, f];
+				f++;
+				this.SetCheckBox(this.hRmd.ck_sacc, p, 1024u);
+				this.hRmd.ck_msdp.Text = this.FormMenu[this.SelL, 6, f];
+				f++;
+				this.SetCheckBox(this.hRmd.ck_msdp, p, 8192u);
+				this.hRmd.l_target.Text = this.FormMenu[this.SelL, 6, 46];
+				this.hRmd.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
+				this.hRmd.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
+				this.hRmd.Text = name;
+			}
+		}
+
 		/// <summary>
 		/// RENV1 (Form8): the texts of section 7 in GetRegVal's bit order, and every field set from
 		/// the same bits that GetRegVal builds. type 0 shows the register of the checked axis and
