@@ -52,7 +52,7 @@ namespace PCL6125_EB
 				// Bits 0-2 of the register pick one of the eight items added above, so the combo
 				// must be refilled before SelectedIndex is set. Example: p = 0x2C5 gives index 5
 				// here, bits 6-7 give 3 and bits 8-10 give 2.
-				this.hRenv4.cb_l3t.SelectedIndex = ((int)p & 7);
+				this.hRenv4.cb_l3t.SelectedIndex = (int)p & 7;
 				this.hRenv4.ck_l3tl.Text = this.FormMenu[this.SelL, 10, f];
 				f++;
 				this.SetCheckBox(this.hRenv4.ck_l3tl, p, 8u);
@@ -233,11 +233,9 @@ namespace PCL6125_EB
 				this.hRmg.l_rmg.Text = this.Int2Str(e, this.Keta_XY[RegNum], 0, 1);
 				this.hRmg.l_mag.Text = this.FormMenu[this.SelL, 12, 0];
 				this.hRmg.l_commt.Text = this.FormMenu[this.SelL, 12, 1];
-				double f = e;
 				// Shows 1200 / (register + 1); a register of 0 gives 1200 and 299 gives 4. Adding
 				// 1 keeps a zero register from dividing by zero.
-				double p = 1200.0 / (f + 1.0);
-				this.hRmg.t_rmg.Text = p.ToString();
+				this.hRmg.t_rmg.Text = (1200.0 / (e + 1.0)).ToString();
 				this.hRmg.l_target.Text = this.FormMenu[this.SelL, 6, 46];
 				this.hRmg.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
 				this.hRmg.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
@@ -368,23 +366,23 @@ namespace PCL6125_EB
 			if (this.FtErr == 0)
 			{
 				this.hFTDI.LSI_Close();
-				int f;
+				int i;
 				// StreamWriter here uses UTF-8, which the Japanese comment lines need, and it
 				// truncates any existing file.
-				System.IO.StreamWriter p = new System.IO.StreamWriter(this.iniFileName);
-				p.Write("# 言語\n");
-				p.Write(this.SelL + "\n");
-				p.Write("# 基数-X\n");
-				for (f = 0; f <= 44; f++)
+				System.IO.StreamWriter sw = new System.IO.StreamWriter(this.iniFileName);
+				sw.Write("# 言語\n");
+				sw.Write(this.SelL + "\n");
+				sw.Write("# 基数-X\n");
+				for (i = 0; i <= 44; i++)
 				{
-					p.Write(this.Base_X[f] + "\n");
+					sw.Write(this.Base_X[i] + "\n");
 				}
-				p.Write("# 基数-Y\n");
-				for (f = 0; f <= 44; f++)
+				sw.Write("# 基数-Y\n");
+				for (i = 0; i <= 44; i++)
 				{
-					p.Write(this.Base_Y[f] + "\n");
+					sw.Write(this.Base_Y[i] + "\n");
 				}
-				p.Close();
+				sw.Close();
 			}
 		}
 		/// <summary>

@@ -17,11 +17,11 @@ namespace PCL6125_EB
 		{
 			// CommFlag 5 skips the whole tick, including the status polling and the error check at
 			// the end, so no USB traffic happens while it is set.
-			if ((CommFlag == 5)) return;
+			if (CommFlag == 5) return;
 
 			// CommFlag 6 sends the commands already queued under od1_index, then marks every
 			// data-change bit (1|2|4 = 7) on both axes so every derived display is recomputed.
-			if ((CommFlag == 6)) {
+			if (CommFlag == 6) {
 				ftStatus = hAPCL.SendUsb(ref od1_index);
 				
 				DataChangeX = 7;
@@ -32,7 +32,7 @@ namespace PCL6125_EB
 			}
 
 			// フォーム１の制御
-			if ((CommFlag == 1)) {
+			if (CommFlag == 1) {
                 // JSel bits 4-5 choose the access kind: 00 normal register command, 01 fast status
                 // read, 10 fast output port write, 11 fast status read while frozen at low speed.
                 // Bits 0-1 choose the axes: 3 both, 2 Y, anything else X. Bits 6-7 are copied into
@@ -198,12 +198,11 @@ namespace PCL6125_EB
 
 			// ここから設定画面
 			// フォーム１４の書込み
-			if ((CommFlag == 2)) {
+			if (CommFlag == 2) {
 				int num = 0;
-				byte com = new byte();
 
 				//	コマンドを作成
-				com = (byte) ((byte) (JSel & 0xc0) | 0x01);
+				byte com = (byte) ((JSel & 0xc0) | 0x01);
 
 				//	PileUp:書込み or COMライト&送信
 				if ((MainStatusX & 0x01) == 0x00) {
@@ -228,11 +227,10 @@ namespace PCL6125_EB
 			}
 
 			// フォーム１７の書き込み
-			if ((CommFlag == 3)) {
+			if (CommFlag == 3) {
 				int num = 0;
-				byte com = new byte();
 
-				com = (byte) ((byte) (JSel & 0xc0) | 0x02);
+				byte com = (byte) ((JSel & 0xc0) | 0x02);
 				
 				// This is the same sequence as the X branch, gated on the Y main status.
 				if ((MainStatusY & 0x01) == 0x00) {
@@ -254,18 +252,14 @@ namespace PCL6125_EB
 				AllReadFlag = 1;
 			}
 
-			if ((CommFlag == 4)) {
+			if (CommFlag == 4) {
 				int num = 0;
-				byte C1 = new byte();
-				byte C2 = new byte();
-				byte C3 = 0;
 
 				//	コマンドを作成
-				C1 = (byte) ((byte) (JSel & 0xc0) | 0x01);
-				C2 = (byte) ((byte) (JSel & 0xc0) | 0x02);
-				C3 = (byte) ((byte) (JSel & 0xc0) | 0x03);
+				byte C1 = (byte) ((JSel & 0xc0) | 0x01);
+				byte C2 = (byte) ((JSel & 0xc0) | 0x02);
+				byte C3 = (byte) ((JSel & 0xc0) | 0x03);
 				
-				num = 0;
 				// The same PRMV, PRMD and PRIP values from RegW go to both axes with separate
 				// per-axis register data, and the 0x53 command goes to both axes at once through
 				// C3. PRIP carries the same value on both axes.
@@ -276,7 +270,7 @@ namespace PCL6125_EB
 				hAPCL.Write_REG_PileUp((int) prip, C1, (byte) RegW[19], ref num);
 				hAPCL.Write_REG_PileUp((int) prip, C2, (byte) RegW[19], ref num);
 				hAPCL.Write_COM_PileUp(C3, 0x53, ref num);
-				ftStatus = ftStatus = hAPCL.SendUsb(ref num);
+				ftStatus = hAPCL.SendUsb(ref num);
 
 				CommFlag = 0;
 				AllReadFlag = 1;
@@ -305,7 +299,7 @@ namespace PCL6125_EB
 				hLinerI.tb_code.ScrollToCaret();
 			}
 
-			if ((CommFlag == 7)) {
+			if (CommFlag == 7) {
 				ftStatus = hAPCL.Write_COM((byte) (JSel & 0xc0), 0x04);
 
 				CommFlag = 0;
@@ -326,9 +320,9 @@ namespace PCL6125_EB
 			// A full register read is done only when bit 1 of either main status is set, a full
 			// read was requested, or status 1 or register 35 or 45 differs from the saved copy in
 			// RegV_SX and RegV_SY. Otherwise the tick costs four USB reads.
-			if ((((MainStatusX & 0x02) != 0x00) || ((MainStatusY & 0x02) != 0x00) || (AllReadFlag == 0x01) || 
+			if (((MainStatusX & 0x02) != 0x00) || ((MainStatusY & 0x02) != 0x00) || (AllReadFlag == 0x01) || 
 			     (RegV_X[1] != RegV_SX[1]) || (RegV_X[35] != RegV_SX[35]) || (RegV_X[45] != RegV_SX[45]) || 
-			     (RegV_Y[1] != RegV_SY[1]) || (RegV_Y[35] != RegV_SY[35]) || (RegV_Y[45] != RegV_SY[45]))) {
+			     (RegV_Y[1] != RegV_SY[1]) || (RegV_Y[35] != RegV_SY[35]) || (RegV_Y[45] != RegV_SY[45])) {
 
 				ftStatus = hAPCL.ReadAllData(ref RegR, ref ReadF, MaxReg, AllReadFlag, ref RegV_X, ref RegV_Y, JSel);
 
@@ -338,7 +332,7 @@ namespace PCL6125_EB
 				MainStatusY = RegV_Y[0];
 				// The full-read request is cleared only once bit 1 is clear on both axes. While
 				// either axis still shows that bit, every tick keeps reading all the registers.
-				if ((((MainStatusX & 0x02) == 0x00) && ((MainStatusY & 0x02) == 0x00) && (AllReadFlag == 1))) {
+				if (((MainStatusX & 0x02) == 0x00) && ((MainStatusY & 0x02) == 0x00) && (AllReadFlag == 1)) {
 					AllReadFlag = 0;
 				}
 
@@ -355,7 +349,7 @@ namespace PCL6125_EB
 			// is the full read if it ran, otherwise the register 45 read. Any failure stops the
 			// timer before the message box, so ticks cannot re-enter while it is shown, and then
 			// the form closes.
-			if ((ftStatus != FTDI.FT_STATUS.FT_OK)) {
+			if (ftStatus != FTDI.FT_STATUS.FT_OK) {
 				timer1.Stop();
 				MessageBox.Show(FormMenu[SelL, 13, 21], "Error");
 				Close();
@@ -377,7 +371,7 @@ namespace PCL6125_EB
 			// 96-105 the keypad digits, and 65-70 A-F.
 			k = (ushort) e.KeyCode;
 			// Editing and navigation keys return early so they are never cancelled.
-			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)) return;
+			if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back) return;
             if (e.KeyCode == Keys.Return)
             {
                 if (!data_tx.Enabled) {
@@ -388,9 +382,9 @@ namespace PCL6125_EB
 			}
 
             // 0～9 と A～F 以外のキーが押されたとき KeyCancel=1	
-            if ((k < 48 || 57 < k)) {
-				if ((k < 96 || 105 < k)) {
-					if ((k < 65 || 70 < k)) {
+            if (k < 48 || 57 < k) {
+				if (k < 96 || 105 < k) {
+					if (k < 65 || 70 < k) {
 						// The cancel flag is consumed by com_t_KeyPress, which fires after KeyDown
 						// for the same key and suppresses the character.
 						KeyCansel = 1;
@@ -407,7 +401,7 @@ namespace PCL6125_EB
         private void com_t_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// Cleared here so that a single cancelled key affects only its own KeyPress event.
-			if ((KeyCansel == 1)) {
+			if (KeyCansel == 1) {
 				KeyCansel = 0;
 				e.Handled = true;
 			}
@@ -420,13 +414,13 @@ namespace PCL6125_EB
         /// <param name="e"></param>
         private void sel_t_TextChanged(object sender, EventArgs e)
 		{
-			if ((sel_t.Text == "")) return;
+			if (sel_t.Text == "") return;
 			// The text is taken as hex, so JSel keeps only the low 8 bits. Bit 0 and bit 1 are
 			// mirrored into the X and Y check boxes, and each box is changed only when it differs,
 			// to avoid a needless CheckedChanged.
-			JSel = (byte) (Convert.ToInt32(sel_t.Text, 16));
-			if (((JSel & 1) == 0x01)) {
-				if ((cb_X.Checked == false)) {
+			JSel = (byte) Convert.ToInt32(sel_t.Text, 16);
+			if ((JSel & 1) == 0x01) {
+				if (cb_X.Checked == false) {
 					cb_X.Checked = true;
 				}
 			} else {
@@ -435,8 +429,8 @@ namespace PCL6125_EB
 				}
 			}
 
-			if (((JSel & 2) == 0x02)) {
-				if ((cb_Y.Checked == false)) {
+			if ((JSel & 2) == 0x02) {
+				if (cb_Y.Checked == false) {
 					cb_Y.Checked = true;
 				}
 			} else {
@@ -453,11 +447,11 @@ namespace PCL6125_EB
         /// <param name="e"></param>
         private void com_t_TextChanged(object sender, EventArgs e)
 		{
-			if ((com_t.Text == "")) return;
-			RCom = (byte) (Convert.ToInt32(com_t.Text, 16));
+			if (com_t.Text == "") return;
+			RCom = (byte) Convert.ToInt32(com_t.Text, 16);
 
 			// Commands below 0x80 are reads and take no data, so the data boxes are disabled.
-			if ((RCom < 0x80)) {
+			if (RCom < 0x80) {
 				data_tx.Enabled = false;
 				data_ty.Enabled = false;
 
@@ -507,7 +501,7 @@ namespace PCL6125_EB
 					break;
 			}
 			DefNum = DefF[idx];
-			if ((DefNum == 0)) {
+			if (DefNum == 0) {
 				MM30_01.Visible = false;
 			} else {
 				MM30_01.Visible = true;
@@ -528,7 +522,7 @@ namespace PCL6125_EB
 
 			KeyCansel = 0;
 			k = (ushort) e.KeyCode;
-			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)) return;
+			if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back) return;
 			if (e.KeyCode == Keys.Return) {
 				MM30_00.Focus();
 			}
@@ -537,16 +531,16 @@ namespace PCL6125_EB
 			sx = data_tx.Text;
 			int len = sx.Length;
 			// sw marks text that already starts with a minus sign.
-			if (((len != 0) && (sx[0] == '-'))) {
+			if ((len != 0) && (sx[0] == '-')) {
 				sw = 1;
 			}
 
-			if ((k < 48 || 57 < k)) {
+			if (k < 48 || 57 < k) {
 				// ０～９以外
-				if ((k < 96 || 105 < k)) {
-					if ((base_lx.Text == "h")) {
+				if (k < 96 || 105 < k) {
+					if (base_lx.Text == "h") {
 						// A～F以外
-						if ((k < 65 || 70 < k)) {
+						if (k < 65 || 70 < k) {
 							KeyCansel = 1;
 						}
 					} else {
@@ -559,19 +553,19 @@ namespace PCL6125_EB
 							KeyCansel = 1;
 						} else {
 							//-で始まるレジスタだけ
-							if ((RCom == 0x90 || 
+							if (RCom == 0x90 || 
 							     RCom == 0x80 || 
 							     RCom == 0xa3 || 
 							     RCom == 0xa4 || 
 							     RCom == 0xa7 || 
 							     RCom == 0xa8 || 
 							     RCom == 0xa9 || 
-							     RCom == 0xaa )) {
+							     RCom == 0xaa ) {
 								// k is set to 45 to mark an accepted minus sign, and the range
 								// check below skips it.
 								k = 45;
 							} else {
-								if ((RCom == 0x96)) {
+								if (RCom == 0x96) {
 									// For 0x96 and 0x86, a sign is allowed only while bit 13 of
 									// the matching RegV_X entry is clear.
 									if ((RegV_X[16] & 0x2000) != 0x00) {
@@ -580,7 +574,7 @@ namespace PCL6125_EB
 										k = 45;
 									}
 								} else {
-									if ((RCom == 0x86)) {
+									if (RCom == 0x86) {
 										if ((RegV_X[17] & 0x2000) != 0x00) {
 											KeyCansel = 1;
 										} else {
@@ -603,16 +597,16 @@ namespace PCL6125_EB
 
 			// Typing at position 0 in front of an existing minus sign is refused, so the sign
 			// stays first.
-			if ((data_tx.SelectionStart == 0 && sw == 1 && data_tx.SelectionLength == 0)) {
+			if (data_tx.SelectionStart == 0 && sw == 1 && data_tx.SelectionLength == 0) {
 				KeyCansel = 1;
 			}
 
 			// The text as it would look after this key is rebuilt by replacing the selection with
 			// the new digit and parsing it. For example, "12" with the caret at 1 and a 5 key
 			// gives "152".
-			if ((base_lx.Text == "d" && KeyCansel == 0 && k != 45)) {
+			if (base_lx.Text == "d" && KeyCansel == 0 && k != 45) {
 				string sr;
-				if ((len == 0)) {
+				if (len == 0) {
 					sr = Convert.ToChar(k).ToString();
 				} else {
 					int ss = data_tx.SelectionStart;
@@ -621,13 +615,13 @@ namespace PCL6125_EB
 				}
 				WriteDL = Convert.ToInt64(sr);
 				
-				if ((RCom == 0x88 || RCom == 0x98)) {
+				if (RCom == 0x88 || RCom == 0x98) {
 					//データ特例
-					if (((ulong) WriteDL > 0x80000000u)) {
+					if ((ulong) WriteDL > 0x80000000u) {
 						KeyCansel = 1;
 					}
 				} else {
-					if (((long) WriteDL > 0x7fffffff || (long) WriteDL < unchecked((long) 0xffffffff80000000))) {
+					if (WriteDL > 0x7fffffff || WriteDL < unchecked((long) 0xffffffff80000000)) {
 						KeyCansel = 1;
 					}
 				}
@@ -647,7 +641,7 @@ namespace PCL6125_EB
 
 			KeyCansel = 0;
 			k = (ushort) e.KeyCode;
-			if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back)) return;
+			if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Back) return;
 			if (e.KeyCode == Keys.Return) {
 				MM30_00.Focus();
 			}
@@ -655,15 +649,15 @@ namespace PCL6125_EB
 			//	０～９とA～F以外のキーは動作しない
 			sx = data_ty.Text;
 			int len = sx.Length;
-			if (((len != 0) && (sx[0] == '-'))) {
+			if ((len != 0) && (sx[0] == '-')) {
 				sw = 1;
 			}
 			// This is the same filter as com_tx_KeyDown, applied to the Y data box and using
 			// RegV_Y for the bit 13 check.
-			if ((k < 48 || 57 < k)) {
-				if ((k < 96 || 105 < k)) {
-					if ((base_ly.Text == "h")) {
-						if ((k < 65 || 70 < k)) {
+			if (k < 48 || 57 < k) {
+				if (k < 96 || 105 < k) {
+					if (base_ly.Text == "h") {
+						if (k < 65 || 70 < k) {
 							KeyCansel = 1;
 						}
 					} else {
@@ -672,24 +666,24 @@ namespace PCL6125_EB
 						} else if ((sw == 1) && !(data_ty.SelectionStart == 0 && data_ty.SelectionLength != 0)) {
 							KeyCansel = 1;
 						} else {
-							if ((RCom == 0x90 || 
+							if (RCom == 0x90 || 
 							     RCom == 0x80 || 
 							     RCom == 0xa3 || 
 							     RCom == 0xa4 || 
 							     RCom == 0xa7 || 
 							     RCom == 0xa8 || 
 							     RCom == 0xa9 || 
-							     RCom == 0xaa )) {
+							     RCom == 0xaa ) {
 								k = 45;
 							} else {
-								if ((RCom == 0x96)) {
+								if (RCom == 0x96) {
 									if ((RegV_Y[16] & 0x2000) != 0x00) {
 										KeyCansel = 1;
 									} else {
 										k = 45;
 									}
 								} else {
-									if ((RCom == 0x86)) {
+									if (RCom == 0x86) {
 										if ((RegV_Y[17] & 0x2000) != 0x00) {
 											KeyCansel = 1;
 										} else {
@@ -707,13 +701,13 @@ namespace PCL6125_EB
 				}
 			}
 
-			if ((data_ty.SelectionStart == 0 && sw == 1 && data_ty.SelectionLength == 0)) {
+			if (data_ty.SelectionStart == 0 && sw == 1 && data_ty.SelectionLength == 0) {
 				KeyCansel = 1;
 			}
 
-			if ((base_ly.Text == "d" && KeyCansel == 0 && k != 45)) {
+			if (base_ly.Text == "d" && KeyCansel == 0 && k != 45) {
 				string sr;
-				if ((len == 0)) {
+				if (len == 0) {
 					sr = Convert.ToChar(k).ToString();
 				} else {
 					int ss = data_ty.SelectionStart;
@@ -722,13 +716,13 @@ namespace PCL6125_EB
 				}
 				WriteDL = Convert.ToInt64(sr);
 				
-				if ((RCom == 0x88 || RCom == 0x98)) {
+				if (RCom == 0x88 || RCom == 0x98) {
 					//データ特例
-					if (((ulong) WriteDL > 0x80000000u)) {
+					if ((ulong) WriteDL > 0x80000000u) {
 						KeyCansel = 1;
 					}
 				} else {
-					if (((long) WriteDL > 0x7fffffff || (long) WriteDL < unchecked((long) 0xffffffff80000000))) {
+					if (WriteDL > 0x7fffffff || WriteDL < unchecked((long) 0xffffffff80000000)) {
 						KeyCansel = 1;
 					}
 				}
@@ -1012,7 +1006,7 @@ namespace PCL6125_EB
 			// opens.
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 17;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RMD();
 		}
 
@@ -1026,7 +1020,7 @@ namespace PCL6125_EB
 			AxisSel = 0;
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 24;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RENV1();
 		}
 
@@ -1040,7 +1034,7 @@ namespace PCL6125_EB
 			AxisSel = 0;
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 26;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RENV2();
 		}
 
@@ -1054,7 +1048,7 @@ namespace PCL6125_EB
 			AxisSel = 0;
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 28;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RENV3();
 		}
 
@@ -1068,7 +1062,7 @@ namespace PCL6125_EB
 			AxisSel = 0;
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 30;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RENV4();
 		}
 
@@ -1082,7 +1076,7 @@ namespace PCL6125_EB
 			AxisSel = 0;
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 			gidx = 25;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RIRQ();
 		}
 
@@ -1097,7 +1091,7 @@ namespace PCL6125_EB
 			JSel = (byte) ((JSel & 0xfc) | 0x01);
 
 			gidx = 13;
-			RCom = ((byte) RegW[gidx]);
+			RCom = (byte) RegW[gidx];
 			Launch_RMG();
 		}
 
