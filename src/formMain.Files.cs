@@ -23,7 +23,7 @@ namespace PCL6125_EB
 		void MM02_03_Click(object sender, System.EventArgs e)
 		{
 			// バージョン情報表示（モードレス）
-			if (( hVer == null || hVer.IsDisposed ))
+			if ( hVer == null || hVer.IsDisposed )
 			{
 				hVer = new Form16();
 				hVer.Owner = this;
@@ -47,7 +47,7 @@ namespace PCL6125_EB
 			string RegName;    //レジスタ名16文字
 			string TextD;
 
-			int i = 0;
+			int i;
 
 			// '#'はコメント行 無視する（空行も）
 			if( str.Length == 0 || str[0] == '#' ){
@@ -162,7 +162,7 @@ namespace PCL6125_EB
 		void MM00_02_Click(object sender, System.EventArgs e)
 		{
 		    string str;
-			int i1=0;
+			int i1;
 
 			// The loop reopens the save dialog after the user declines to overwrite or after a
 			// write error; it leaves on cancel or after a successful save.
@@ -755,9 +755,7 @@ namespace PCL6125_EB
 
 			// Bits are ORed into val, so a cleared box never clears a bit that val already has
 			// set; callers must start from a value with those bits clear.
-			temp3 = val | (temp3 << sft);
-
-			return temp3;
+			return val | (temp3 << sft);
 		}
 
 
@@ -775,9 +773,7 @@ namespace PCL6125_EB
 			}
 
 			idx = (uint)cb.SelectedIndex;
-			temp3 = val | (idx << sft);
-		
-			return temp3;
+			return val | (idx << sft);
 		}
 
 

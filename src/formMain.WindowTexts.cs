@@ -250,12 +250,9 @@ namespace PCL6125_EB
 				this.hRmd.t_mod.Text = this.FormMenu[this.SelL, 6, f];
 				f++;
 				this.hRmd.cb_mod.Items.Clear();
-				e = 0;
-				while (e < 6)
+				for (e = 0; e < 6; e++, f++)
 				{
 					this.hRmd.cb_mod.Items.Add(this.FormMenu[this.SelL, 6, f]);
-					e++;
-					f++;
 				}
 				// A MOD that is none of the listed modes leaves the list without a selection.
 				this.hRmd.cb_mod.SelectedIndex = System.Array.IndexOf(Form7.ModVal, p & 0x7Fu);
