@@ -330,8 +330,8 @@ namespace PCL6125_EB
         /// </summary>
         public int SpeedChecker(uint SetSpeed, uint NowSpeed)
         {
-            NowSpeed = (uint)(NowSpeed & 0x3FFF);
-            SetSpeed = (uint)(SetSpeed & 0x3FFF);
+            NowSpeed = NowSpeed & 0x3FFF;
+            SetSpeed = SetSpeed & 0x3FFF;
             if (NowSpeed == SetSpeed)
             {
                 return 0;

@@ -288,10 +288,10 @@ namespace PCL6125_EB
                 sts = hFTDI.LSI_Read(ref hBuf, ref dwBytesRead);
                 // The status replies take 5 bytes each: the first at offsets 0..4 with values at
                 // 1..4, the second at 5..9 with values at 6..9.
-                RegV_X[0] = (hBuf[2] * 256u + hBuf[1]);
-                RegV_Y[0] = (hBuf[4] * 256u + hBuf[3]);
-                RegV_X[1] = (hBuf[7] * 256u + hBuf[6]);
-                RegV_Y[1] = (hBuf[9] * 256u + hBuf[8]);
+                RegV_X[0] = hBuf[2] * 256u + hBuf[1];
+                RegV_Y[0] = hBuf[4] * 256u + hBuf[3];
+                RegV_X[1] = hBuf[7] * 256u + hBuf[6];
+                RegV_Y[1] = hBuf[9] * 256u + hBuf[8];
 
                 // Each register reply is a 10-byte block starting at offset 10, with X at block
                 // offset 2..5 and Y at 6..9. So the first X is at 12, and each selected register
@@ -637,13 +637,9 @@ namespace PCL6125_EB
         /// </summary>
         public FTDI.FT_STATUS InitPCL6125STK_sub(Byte com, Byte Jsc, UInt32 data)
         {
-            FTDI.FT_STATUS sts = FTDI.FT_STATUS.FT_OK;
-
             // Casting to int keeps the bit pattern, so 0x80000055 goes out as the bytes 55 00 00
             // 80.
-            sts = Write_REG((int)data, Jsc, com);
-
-            return sts;
+            return Write_REG((int)data, Jsc, com);
         }
 
         /// <summary>

@@ -102,8 +102,7 @@ namespace PCL6125_EB
         /// </summary>
         public FTDI.FT_STATUS LSI_Close()
         {
-            FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
-            ftStatus = ftHandle.Close();
+            FTDI.FT_STATUS ftStatus = ftHandle.Close();
             if (ftHandle.IsOpen == true)
             {
                 return ftStatus;
@@ -182,7 +181,7 @@ namespace PCL6125_EB
                 {
                     return ftStatus;
                 }
-            } while ((rxBytes != 0));
+            } while (rxBytes != 0);
 
             return ftStatus;
         }
