@@ -181,9 +181,7 @@ namespace PCL6125_EB
         // [WRITE] Button push
         private void button1_Click(object sender, System.EventArgs e)
         {
-            uint cubitS = 0;
-
-            cubitS = GetRegVal();
+            uint cubitS = GetRegVal();
 
             if (rb_x.Checked == true)
             {
@@ -217,13 +215,13 @@ namespace PCL6125_EB
             // target axis shows what was last written.
             if (rb_x.Checked == true)
             {
-                regX = GetRegVal(); ;
+                regX = GetRegVal();
 
                 fm1.SetMenu_Form10(1, regX);
             }
             else
             {
-                regY = GetRegVal(); ;
+                regY = GetRegVal();
 
                 fm1.SetMenu_Form10(1, regY);
             }

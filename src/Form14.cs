@@ -27,13 +27,13 @@ namespace PCL6125_EB
             // picture, not the panel.
             l_ErrorC.BackColor = Color.Transparent;
             l_ErrorC.Parent = p_move;
-            l_ErrorC.Location = new System.Drawing.Point(0, 128);
+            l_ErrorC.Location = new Point(0, 128);
             l_UPls.BackColor = Color.Transparent;
             l_UPls.Parent = p_move;
-            l_UPls.Location = new System.Drawing.Point(74, 150);
+            l_UPls.Location = new Point(74, 150);
             l_DPls.BackColor = Color.Transparent;
             l_DPls.Parent = p_move;
-            l_DPls.Location = new System.Drawing.Point(242, 150);
+            l_DPls.Location = new Point(242, 150);
             fm1 = f;
 
             reg_prmv_x = fm1.RegV_X[3];
@@ -159,7 +159,6 @@ namespace PCL6125_EB
         private void CulcRegs()
         {
             int st;
-            int retv;
             double tmp;
             double u_tmp, d_tmp;
             int up, dw;
@@ -336,22 +335,14 @@ namespace PCL6125_EB
                             // zero PRDR makes the down time display below reuse the up time.
                             if(reg_prur_x == reg_prdr_x) reg_prdr_x = 0;
 
-                            retv = (int)reg_prmv_x;
-                            l_prmv.Text = retv.ToString("X8");
-                            retv = (int)reg_prmg_x;
-                            l_prmg.Text = retv.ToString("X4");
-                            retv = (int)reg_prfl_x;
-                            l_prfl.Text = retv.ToString("X4");
-                            retv = (int)reg_prfh_x;
-                            l_prfh.Text = retv.ToString("X4");
-                            retv = (int)reg_prur_x;
-                            l_prur.Text = retv.ToString("X4");
-                            retv = (int)reg_prdr_x;
-                            l_prdr.Text = retv.ToString("X4");
-                            retv = (int)reg_prdp_x;
-                            l_prdp.Text = retv.ToString("X8");
-                            retv = (int)reg_prmd_x;
-                            l_prmd.Text = retv.ToString("X8");
+                            l_prmv.Text = ((int)reg_prmv_x).ToString("X8");
+                            l_prmg.Text = ((int)reg_prmg_x).ToString("X4");
+                            l_prfl.Text = ((int)reg_prfl_x).ToString("X4");
+                            l_prfh.Text = ((int)reg_prfh_x).ToString("X4");
+                            l_prur.Text = ((int)reg_prur_x).ToString("X4");
+                            l_prdr.Text = ((int)reg_prdr_x).ToString("X4");
+                            l_prdp.Text = ((int)reg_prdp_x).ToString("X8");
+                            l_prmd.Text = ((int)reg_prmd_x).ToString("X8");
 
                             tmp = (double)reg_prfl_x * 1200.0 / (double)(reg_prmg_x + 1);
                             l_StartSpeed.Text = ((int)tmp).ToString("d") + "pps";
@@ -495,7 +486,7 @@ namespace PCL6125_EB
                 fm1.SelCurvX = 0;
                 // Both modes clear S-curve bit 0x400. Constant speed hides the ramp fields and
                 // selects STAFL (index 0); accel/decel selects STAUD.
-                reg_prmd_x &= (uint)0xFFFFFBFF;
+                reg_prmd_x &= 0xFFFFFBFF;
                 cb_selstart.SelectedIndex = 1;
             }
             else
@@ -516,7 +507,7 @@ namespace PCL6125_EB
                 l_topbase.Visible = false;
                 fm1.SelConstX = 1;
                 fm1.SelCurvX = 0;
-                reg_prmd_x &= (uint)0xFFFFFBFF;
+                reg_prmd_x &= 0xFFFFFBFF;
                 cb_selstart.SelectedIndex = 0;
             }
             CulcRegs();
@@ -529,7 +520,7 @@ namespace PCL6125_EB
                 p_move.Image = fm1.p_l.Image;
                 fm1.SelConstX = 0;
                 fm1.SelCurvX = 0;
-                reg_prmd_x &= (uint)0xFFFFFBFF;
+                reg_prmd_x &= 0xFFFFFBFF;
 			}
 			else
 			{
@@ -537,7 +528,7 @@ namespace PCL6125_EB
                 p_move.Image = fm1.p_s.Image;
                 fm1.SelConstX = 0;
                 fm1.SelCurvX = 1;
-                reg_prmd_x |= (uint)0x00000400;
+                reg_prmd_x |= 0x00000400;
             }
             l_UPls.Visible = true;
             l_DPls.Visible = true;
@@ -584,8 +575,7 @@ namespace PCL6125_EB
                 default:
                     break;
             }
-            int retv = (int)reg_prmd_x;
-            l_prmd.Text = retv.ToString("X8");
+            l_prmd.Text = ((int)reg_prmd_x).ToString("X8");
             CulcRegs();
         }
 
@@ -593,12 +583,9 @@ namespace PCL6125_EB
         {
             int ERC = 0;
 
-            int i;
-
             // A nonzero low nibble of CommFlag means a request is still pending, and the click
             // then does nothing.
-            i = fm1.CommFlag & 0x0F;
-            if (i == 0)
+            if ((fm1.CommFlag & 0x0F) == 0)
 
             {
                 // 正方向運動開始か( enable-digit && -MV遅延)

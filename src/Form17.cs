@@ -101,15 +101,15 @@ namespace PCL6125_EB
 			// Reparented onto the picture box so the transparent background shows the drawing.
 			// Locations are now relative to p_move.
 			l_ErrorC.BackColor = Color.Transparent;
-			l_ErrorC.Parent = (Control)p_move;
+			l_ErrorC.Parent = p_move;
 			l_ErrorC.Location = new Point(0,128);
 
 			l_UPls.BackColor = Color.Transparent;
-			l_UPls.Parent = (Control)p_move;
+			l_UPls.Parent = p_move;
 			l_UPls.Location = new Point(74,150);
 
 			l_DPls.BackColor = Color.Transparent;
-			l_DPls.Parent = (Control)p_move;
+			l_DPls.Parent = p_move;
 			l_DPls.Location = new Point(242,150);
 
 			// Seeded from fm1's current Y register values, which the panels show until the first
@@ -324,16 +324,16 @@ namespace PCL6125_EB
 			// Ramp pulses are (PRFH² - PRFL²)(rate+1)/((PRMG+1)·16384). With the same example,
 			// 99990000 × 99 / 19660800 ≈ 503 pulses. Keeping PRFH below 16383 keeps the squares
 			// within int.
-			mag = (int)((reg_prfh_y * reg_prfh_y) - (reg_prfl_y * reg_prfl_y));
+			int tm = (int)((reg_prfh_y * reg_prfh_y) - (reg_prfl_y * reg_prfl_y));
 			if (ck_curve.Checked == false)
 			{
-				edit = mag * (reg_prur_y + 1.0) / ((reg_prmg_y + 1.0) * 16384.0);
-				ddit = mag * (reg_prdr_y + 1.0) / ((reg_prmg_y + 1.0) * 16384.0);
+				edit = tm * (reg_prur_y + 1.0) / ((reg_prmg_y + 1.0) * 16384.0);
+				ddit = tm * (reg_prdr_y + 1.0) / ((reg_prmg_y + 1.0) * 16384.0);
 			}
 			else
 			{
-				edit = mag * (reg_prur_y + 1.0) / ((reg_prmg_y + 1.0) * 8192.0);
-				ddit = mag * (reg_prdr_y + 1.0) / ((reg_prmg_y + 1.0) * 8192.0);
+				edit = tm * (reg_prur_y + 1.0) / ((reg_prmg_y + 1.0) * 8192.0);
+				ddit = tm * (reg_prdr_y + 1.0) / ((reg_prmg_y + 1.0) * 8192.0);
 			}
 			int UpPls = (int)edit;
 			int DnPls = (int)ddit;
@@ -396,18 +396,18 @@ namespace PCL6125_EB
 			edit = reg_prfh_y * 1200.0 / (reg_prmg_y + 1.0);
 			l_TopSpeed.Text = ((int)edit).ToString("d") + "pps";
 
-			mag = (int)(reg_prfh_y - reg_prfl_y);
+			int am = (int)(reg_prfh_y - reg_prfl_y);
 			if (ck_curve.Checked == false)
 			{
 				// Times shown are worked back from the truncated registers, so they can differ
 				// from the entry. Rate 98 gives 9900 × 99 / 9830.4 ≈ 99 ms for a 100 ms entry.
-				edit = mag * (reg_prur_y + 1) / 9830.4;
-				ddit = mag * (reg_prdr_y + 1) / 9830.4;
+				edit = am * (reg_prur_y + 1) / 9830.4;
+				ddit = am * (reg_prdr_y + 1) / 9830.4;
 			}
 			else
 			{
-				edit = mag * (reg_prur_y + 1) / 4915.2;
-				ddit = mag * (reg_prdr_y + 1) / 4915.2;
+				edit = am * (reg_prur_y + 1) / 4915.2;
+				ddit = am * (reg_prdr_y + 1) / 4915.2;
 			}
 			if (reg_prdr_y == 0) ddit = edit;
 
@@ -612,8 +612,7 @@ namespace PCL6125_EB
 				break;
 			}
 
-			int nVal = (int)reg_prmd_y;
-			l_prmd.Text = nVal.ToString("X8");
+			l_prmd.Text = ((int)reg_prmd_y).ToString("X8");
 			CulcRegs();
 		}
 

@@ -22,7 +22,7 @@ namespace PCL6125_EB
             cb_pmd.DropDownStyle = ComboBoxStyle.DropDownList;
             cb_pmd.DrawMode = DrawMode.OwnerDrawFixed;
             cb_pmd.ItemHeight = 30;
-            cb_pmd.DrawItem += new DrawItemEventHandler(comboBox1_DrawItem);
+            cb_pmd.DrawItem += new DrawItemEventHandler(cb_pmd_DrawItem);
             // One empty item per image in imageList1, so the item index is the image index. The
             // picture is drawn instead of the text.
             for (int i = cb_pmd.Items.Count; i < imageList1.Images.Count; i++)
@@ -31,7 +31,7 @@ namespace PCL6125_EB
             }
         }
 
-        private void comboBox1_DrawItem(object sender, DrawItemEventArgs e)
+        private void cb_pmd_DrawItem(object sender, DrawItemEventArgs e)
         {
 
             // With the list closed, only the edit area is painted, using the selected image. On

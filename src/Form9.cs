@@ -80,7 +80,7 @@ namespace PCL6125_EB
             regval = fm1.CheckCk(ck_pdir, 23, regval);
             // The count is masked to four bits and shifted into bits 24-27, between PDIR at bit 23
             // and EZL at bit 28. For example, "5" gives 0x05000000.
-            uint tmpval = ((uint)int.Parse(tt_ezd.Text)) & 0x0F;
+            uint tmpval = (uint)int.Parse(tt_ezd.Text) & 0x0F;
             tmpval = tmpval << 24;
             regval |= tmpval;
             regval = fm1.CheckCk(ck_ezl, 28, regval);
