@@ -10,100 +10,88 @@ namespace PCL6125_EB
 	{
 		public void SetMenu_Form11(int type, uint regD)
 		{
-			int e;
-			int f = 0;
+			int i;
+			int MenuIdx = 0;
 			// type 0 reads the live register for the axis picked by the radio buttons and caches
 			// both axes in the dialog; any other type shows regD, which is only displayed and
 			// leaves regX and regY as they were.
 			if (this.hRenv4 != null)
 			{
-				uint p;
+				uint reg_val;
 				if (type == 0)
 				{
 					if (this.hRenv4.rb_x.Checked)
 					{
-						p = this.RegV_X[30];
+						reg_val = this.RegV_X[30];
 					}
 					else
 					{
-						p = this.RegV_Y[30];
+						reg_val = this.RegV_Y[30];
 					}
 					this.hRenv4.regX = this.RegV_X[30];
 					this.hRenv4.regY = this.RegV_Y[30];
 				}
 				else
 				{
-					p = regD;
+					reg_val = regD;
 				}
-				this.hRenv4.l_renv4.Text = this.Int2Str(p, this.Keta_XY[30], 0, 1);
-				// f walks FormMenu section 10 in a fixed order of title, eight items, three check
-				// texts, title, four items, and so on, so the text table must keep this exact
+				this.hRenv4.l_renv4.Text = this.Int2Str(reg_val, this.Keta_XY[30], 0, 1);
+				// MenuIdx walks FormMenu section 10 in a fixed order of title, eight items, three
+				// check texts, title, four items, and so on, so the text table must keep this exact
 				// order.
-				this.hRenv4.t_l3t.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
+				this.hRenv4.t_l3t.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
 				this.hRenv4.cb_l3t.Items.Clear();
-				e = 0;
-				while (e < 8)
+				for (i = 0; i < 8; i++, MenuIdx++)
 				{
-					this.hRenv4.cb_l3t.Items.Add(this.FormMenu[this.SelL, 10, f]);
-					e++;
-					f++;
+					this.hRenv4.cb_l3t.Items.Add(this.FormMenu[this.SelL, 10, MenuIdx]);
 				}
 				// Bits 0-2 of the register pick one of the eight items added above, so the combo
-				// must be refilled before SelectedIndex is set. Example: p = 0x2C5 gives index 5
-				// here, bits 6-7 give 3 and bits 8-10 give 2.
-				this.hRenv4.cb_l3t.SelectedIndex = (int)p & 7;
-				this.hRenv4.ck_l3tl.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l3tl, p, 8u);
-				this.hRenv4.ck_l3dt.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l3dt, p, 16u);
-				this.hRenv4.ck_l3md.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l3md, p, 32u);
-				this.hRenv4.t_l3f.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
+				// must be refilled before SelectedIndex is set. Example: reg_val = 0x2C5 gives
+				// index 5 here, bits 6-7 give 3 and bits 8-10 give 2.
+				this.hRenv4.cb_l3t.SelectedIndex = (int)reg_val & 7;
+				this.hRenv4.ck_l3tl.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l3tl, reg_val, 8u);
+				this.hRenv4.ck_l3dt.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l3dt, reg_val, 16u);
+				this.hRenv4.ck_l3md.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l3md, reg_val, 32u);
+				this.hRenv4.t_l3f.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
 				this.hRenv4.cb_l3f.Items.Clear();
-				e = 0;
-				while (e < 4)
+				for (i = 0; i < 4; i++, MenuIdx++)
 				{
-					this.hRenv4.cb_l3f.Items.Add(this.FormMenu[this.SelL, 10, f]);
-					e++;
-					f++;
+					this.hRenv4.cb_l3f.Items.Add(this.FormMenu[this.SelL, 10, MenuIdx]);
 				}
-				this.hRenv4.cb_l3f.SelectedIndex = (int)(p >> 6 & 3u);
-				this.hRenv4.t_l4t.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
+				this.hRenv4.cb_l3f.SelectedIndex = (int)(reg_val >> 6 & 3u);
+				this.hRenv4.t_l4t.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
 				this.hRenv4.cb_l4t.Items.Clear();
-				e = 0;
-				while (e < 8)
+				for (i = 0; i < 8; i++, MenuIdx++)
 				{
-					this.hRenv4.cb_l4t.Items.Add(this.FormMenu[this.SelL, 10, f]);
-					e++;
-					f++;
+					this.hRenv4.cb_l4t.Items.Add(this.FormMenu[this.SelL, 10, MenuIdx]);
 				}
-				this.hRenv4.cb_l4t.SelectedIndex = (int)(p >> 8 & 7u);
-				this.hRenv4.ck_l4tl.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l4tl, p, 2048u);
-				this.hRenv4.ck_l4dt.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l4dt, p, 4096u);
-				this.hRenv4.ck_l4md.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
-				this.SetCheckBox(this.hRenv4.ck_l4md, p, 8192u);
-				this.hRenv4.t_l4f.Text = this.FormMenu[this.SelL, 10, f];
-				f++;
+				this.hRenv4.cb_l4t.SelectedIndex = (int)(reg_val >> 8 & 7u);
+				this.hRenv4.ck_l4tl.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l4tl, reg_val, 2048u);
+				this.hRenv4.ck_l4dt.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l4dt, reg_val, 4096u);
+				this.hRenv4.ck_l4md.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRenv4.ck_l4md, reg_val, 8192u);
+				this.hRenv4.t_l4f.Text = this.FormMenu[this.SelL, 10, MenuIdx];
+				MenuIdx++;
 				this.hRenv4.cb_l4f.Items.Clear();
-				e = 0;
-				while (e < 4)
+				for (i = 0; i < 4; i++, MenuIdx++)
 				{
-					this.hRenv4.cb_l4f.Items.Add(this.FormMenu[this.SelL, 10, f]);
-					e++;
-					f++;
+					this.hRenv4.cb_l4f.Items.Add(this.FormMenu[this.SelL, 10, MenuIdx]);
 				}
-				this.hRenv4.cb_l4f.SelectedIndex = (int)(p >> 14 & 3u);
+				this.hRenv4.cb_l4f.SelectedIndex = (int)(reg_val >> 14 & 3u);
 				this.hRenv4.l_target.Text = this.FormMenu[this.SelL, 6, 46];
 				this.hRenv4.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
 				this.hRenv4.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
@@ -112,82 +100,82 @@ namespace PCL6125_EB
 		}
 		public void SetMenu_Form12(int type, uint regD)
 		{
-			int e = 0;
+			int MenuIdx = 0;
 			if (this.hRirq != null)
 			{
-				uint f;
+				uint reg_val;
 				if (type == 0)
 				{
 					if (this.hRirq.rb_x.Checked)
 					{
-						f = this.RegV_X[25];
+						reg_val = this.RegV_X[25];
 					}
 					else
 					{
-						f = this.RegV_Y[25];
+						reg_val = this.RegV_Y[25];
 					}
 					this.hRirq.regX = this.RegV_X[25];
 					this.hRirq.regY = this.RegV_Y[25];
 				}
 				else
 				{
-					f = regD;
+					reg_val = regD;
 				}
-				this.hRirq.l_rirq.Text = this.Int2Str(f, this.Keta_XY[25], 0, 1);
-				this.hRirq.ll_rirq.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.hRirq.ck_iren.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_iren, f, 1u);
-				this.hRirq.ck_irnm.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irnm, f, 2u);
-				this.hRirq.ck_irus.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irus, f, 4u);
-				this.hRirq.ck_irue.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irue, f, 8u);
-				this.hRirq.ck_irds.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irds, f, 16u);
-				this.hRirq.ck_irde.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irde, f, 32u);
-				this.hRirq.ck_irc1.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irc1, f, 64u);
-				this.hRirq.ck_irc2.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irc2, f, 128u);
-				this.hRirq.ck_irlt.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irlt, f, 256u);
-				this.hRirq.ck_irol.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irol, f, 512u);
-				this.hRirq.ck_irsd.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irsd, f, 1024u);
-				this.hRirq.ck_irdr.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irdr, f, 2048u);
-				this.hRirq.ck_irsa.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irsa, f, 4096u);
-				this.hRirq.ck_irez.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irez, f, 8192u);
-				this.hRirq.ck_irby.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irby, f, 16384u);
-				this.hRirq.ck_irl3.Text = this.FormMenu[this.SelL, 11, e];
+				this.hRirq.l_rirq.Text = this.Int2Str(reg_val, this.Keta_XY[25], 0, 1);
+				this.hRirq.ll_rirq.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.hRirq.ck_iren.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_iren, reg_val, 1u);
+				this.hRirq.ck_irnm.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irnm, reg_val, 2u);
+				this.hRirq.ck_irus.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irus, reg_val, 4u);
+				this.hRirq.ck_irue.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irue, reg_val, 8u);
+				this.hRirq.ck_irds.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irds, reg_val, 16u);
+				this.hRirq.ck_irde.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irde, reg_val, 32u);
+				this.hRirq.ck_irc1.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irc1, reg_val, 64u);
+				this.hRirq.ck_irc2.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irc2, reg_val, 128u);
+				this.hRirq.ck_irlt.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irlt, reg_val, 256u);
+				this.hRirq.ck_irol.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irol, reg_val, 512u);
+				this.hRirq.ck_irsd.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irsd, reg_val, 1024u);
+				this.hRirq.ck_irdr.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irdr, reg_val, 2048u);
+				this.hRirq.ck_irsa.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irsa, reg_val, 4096u);
+				this.hRirq.ck_irez.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irez, reg_val, 8192u);
+				this.hRirq.ck_irby.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irby, reg_val, 16384u);
+				this.hRirq.ck_irl3.Text = this.FormMenu[this.SelL, 11, MenuIdx];
 				// Bit 15 (32768) has no check box; the masks jump from 16384 to 65536.
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irl3, f, 65536u);
-				this.hRirq.ck_irl4.Text = this.FormMenu[this.SelL, 11, e];
-				e++;
-				this.SetCheckBox(this.hRirq.ck_irl4, f, 131072u);
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irl3, reg_val, 65536u);
+				this.hRirq.ck_irl4.Text = this.FormMenu[this.SelL, 11, MenuIdx];
+				MenuIdx++;
+				this.SetCheckBox(this.hRirq.ck_irl4, reg_val, 131072u);
 				this.hRirq.l_target.Text = this.FormMenu[this.SelL, 6, 46];
 				this.hRirq.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
 				this.hRirq.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
@@ -212,30 +200,30 @@ namespace PCL6125_EB
 					this.hRmg.ll_rmg.Text = "RMG =";
 					this.hRmg.lll_rmg.Text = "RMG =";
 				}
-				uint e;
+				uint reg_val;
 				if (type == 0)
 				{
 					if (this.hRmg.rb_x.Checked)
 					{
-						e = this.RegV_X[RegNum];
+						reg_val = this.RegV_X[RegNum];
 					}
 					else
 					{
-						e = this.RegV_Y[RegNum];
+						reg_val = this.RegV_Y[RegNum];
 					}
 					this.hRmg.regX = this.RegV_X[RegNum];
 					this.hRmg.regY = this.RegV_Y[RegNum];
 				}
 				else
 				{
-					e = regD;
+					reg_val = regD;
 				}
-				this.hRmg.l_rmg.Text = this.Int2Str(e, this.Keta_XY[RegNum], 0, 1);
+				this.hRmg.l_rmg.Text = this.Int2Str(reg_val, this.Keta_XY[RegNum], 0, 1);
 				this.hRmg.l_mag.Text = this.FormMenu[this.SelL, 12, 0];
 				this.hRmg.l_commt.Text = this.FormMenu[this.SelL, 12, 1];
 				// Shows 1200 / (register + 1); a register of 0 gives 1200 and 299 gives 4. Adding
 				// 1 keeps a zero register from dividing by zero.
-				this.hRmg.t_rmg.Text = (1200.0 / (e + 1.0)).ToString();
+				this.hRmg.t_rmg.Text = (1200.0 / (reg_val + 1.0)).ToString();
 				this.hRmg.l_target.Text = this.FormMenu[this.SelL, 6, 46];
 				this.hRmg.rb_x.Text = this.FormMenu[this.SelL, 0, 27];
 				this.hRmg.rb_y.Text = this.FormMenu[this.SelL, 0, 28];
@@ -251,9 +239,9 @@ namespace PCL6125_EB
 				this.hSpCntX.ck_curve.Text = this.FormMenu[this.SelL, 13, 2];
 				this.hSpCntX.l_move.Text = this.FormMenu[this.SelL, 13, 3];
 				this.hSpCntX.cb_selmode.Items.Clear();
-				for (int e = 0; e < 5; e++)
+				for (int i = 0; i < 5; i++)
 				{
-					this.hSpCntX.cb_selmode.Items.Add(this.FormMenu[this.SelL, 13, 4 + e]);
+					this.hSpCntX.cb_selmode.Items.Add(this.FormMenu[this.SelL, 13, 4 + i]);
 				}
 				this.hSpCntX.bt_exec.Text = this.FormMenu[this.SelL, 13, 9];
 				this.hSpCntX.bt_stop.Text = this.FormMenu[this.SelL, 13, 10];
@@ -275,49 +263,49 @@ namespace PCL6125_EB
 		public void SetMenu_Form15()
 		{
 			// Section 14 texts for this dialog start at slot 4.
-			int e = 4;
+			int MenuIdx = 4;
 			if (this.hLinerI != null)
 			{
-				this.hLinerI.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.MenuStripTop.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenuS.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu1.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu2.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu3.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu4.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu5.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu6.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu7.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu8.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu9.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.SubMenu10.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_add.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_del.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_ini.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_exe.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_abort.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_next.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
-				this.hLinerI.bt_save.Text = this.FormMenu[this.SelL, 14, e];
-				e++;
+				this.hLinerI.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.MenuStripTop.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenuS.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu1.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu2.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu3.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu4.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu5.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu6.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu7.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu8.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu9.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.SubMenu10.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_add.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_del.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_ini.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_exe.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_abort.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_next.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
+				this.hLinerI.bt_save.Text = this.FormMenu[this.SelL, 14, MenuIdx];
+				MenuIdx++;
 			}
 		}
 		public void SetMenu_Form16()
@@ -337,9 +325,9 @@ namespace PCL6125_EB
 				this.hSpCntY.ck_curve.Text = this.FormMenu[this.SelL, 13, 2];
 				this.hSpCntY.l_move.Text = this.FormMenu[this.SelL, 13, 3];
 				this.hSpCntY.cb_selmode.Items.Clear();
-				for (int e = 0; e < 5; e++)
+				for (int i = 0; i < 5; i++)
 				{
-					this.hSpCntY.cb_selmode.Items.Add(this.FormMenu[this.SelL, 13, 4 + e]);
+					this.hSpCntY.cb_selmode.Items.Add(this.FormMenu[this.SelL, 13, 4 + i]);
 				}
 				this.hSpCntY.bt_exec.Text = this.FormMenu[this.SelL, 13, 9];
 				this.hSpCntY.bt_stop.Text = this.FormMenu[this.SelL, 13, 10];
